@@ -1,0 +1,30 @@
+using System;
+using WelchAllyn.IO.WACP;
+using WelchAllyn.IO.WACP.POGO;
+
+using WelchAllyn.IO;
+using WelchAllyn.IO.Ports;
+
+namespace DDS_ALL.FmRESPIRATION
+{
+public class CRespCStd : MOIB
+{
+	public enum Species : byte
+	{
+		SpSTANDARD = 0,
+	}
+
+	public CRespCStd() : this( Species.SpSTANDARD ) {}
+	private CRespCStd( DMOIB wrap ) : base( (MOIB)wrap ) {}
+	public CRespCStd( Species Species ) : base( new WACPClassId( ClassFamily.Respiration, ClassGenus.Configuration, Species ), 100 ) {}
+	public CRespCStd( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.Respiration, ClassGenus.Configuration, Species ), Version ) ) {}
+	public static implicit operator CRespCStd( DMOIB item )
+		{ return (CRespCStd)( item == null ? (CRespCStd)null : new CRespCStd( item ) ); }
+	public static implicit operator DMOIB( CRespCStd item )
+		{ return (DMOIB)( item == null ? (DMOIB)null : new DMOIB( (MOIB)item ) ); }
+	public override string ObjectClassName { get { return "CRespCStd"; } }
+	[MemberIndexAttribute(0)] public Boolean Enabled { get { return (byte)this[0] != 0; } set { this[0] = (byte)( value ? 1 : 0 ); } }
+
+	public static readonly WACPClassId DefaultClassId = MOIB.GetClassIds( typeof( CRespCStd ) )[0].Class;
+}
+} /* namespace DDS_ALL.FmRESPIRATION */

@@ -1,0 +1,71 @@
+namespace DDS_ALL.FmDTCOLLECTION{
+    using System.Collections.Generic;
+    using WelchAllyn.IO.WACP;
+    
+    
+    public partial class CColDInterpStrings : MOIB
+    {
+        
+        public enum Species : byte
+        {
+            SpINTERP_STRINGS=9,
+        }
+
+        public CColDInterpStrings() : this(Species.SpINTERP_STRINGS)
+        {
+        }
+        
+        private CColDInterpStrings(DMOIB wrap) : base(wrap)
+        {
+        }
+        
+        public CColDInterpStrings(Species Species) : 
+                base(new WACPClassId(ClassFamily.CollectionSpace, ClassGenus.Data, Species), 0x64)
+        {
+        }
+        
+        public CColDInterpStrings(System.IConvertible Species, ushort Version) : 
+                base(new DMOIB(new WACPClassId(ClassFamily.CollectionSpace, ClassGenus.Data, Species), Version))
+        {
+        }
+        
+        public static implicit operator CColDInterpStrings(DMOIB item)
+        {
+            return item == null ? null : new CColDInterpStrings(item);
+        }
+        
+        public static implicit operator DMOIB(CColDInterpStrings item)
+        {
+            return item == null ? null : new DMOIB(item);
+        }
+
+        /// <summary>
+        ///Gets the object class
+        /// </summary>
+        public override string ObjectClassName { get { return "CColDInterpStrings"; } }        
+        
+        /// <summary>
+        ///Get/set the object's ColCMOIBStringDWide[] member
+        /// </summary>
+        [MemberIndex(0)]
+        public DDS_ALL.FmMOIBSTRING.CMOIBStringDWide[] ColCMOIBStringDWide
+        {
+            get
+            {
+                List<DDS_ALL.FmMOIBSTRING.CMOIBStringDWide> list = new List<DDS_ALL.FmMOIBSTRING.CMOIBStringDWide>();
+                foreach (DDS_ALL.FmMOIBSTRING.CMOIBStringDWide item in (this[0] as DMOIB[]))
+                    list.Add(item);
+                return list.ToArray();
+            }
+            set
+            {
+                List<DMOIB> list = new List<DMOIB>();
+                foreach (DDS_ALL.FmMOIBSTRING.CMOIBStringDWide item in value)
+                    list.Add(item);
+                this[0] = list.ToArray();
+            }
+        }
+
+        public static new readonly WelchAllyn.IO.WACP.WACPClassId DefaultClassId = GetClassIds(typeof(CColDInterpStrings))[0].Class;
+    }
+}
