@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 // Requires reference WelchAllyn.IO.dll
 using WelchAllyn.IO.WACP;
-using DDS_ALL.SYS;
 using DDS_ALL.FmCOMMAND_LINE;
 using DDS_ALL.FmCO2;
 

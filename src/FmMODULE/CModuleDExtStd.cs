@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using WelchAllyn.IO;
 using WelchAllyn.IO.WACP;
 
 namespace DDS_ALL.FmMODULE

@@ -1,5 +1,4 @@
 using System;
-using WelchAllyn.IO;
 using WelchAllyn.IO.WACP;
 
 namespace DDS_ALL.FmMODULE

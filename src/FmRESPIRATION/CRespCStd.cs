@@ -1,9 +1,6 @@
 using System;
 using WelchAllyn.IO.WACP;
-using WelchAllyn.IO.WACP.POGO;
 
-using WelchAllyn.IO;
-using WelchAllyn.IO.Ports;
 
 namespace DDS_ALL.FmRESPIRATION
 {

@@ -1,11 +1,7 @@
 using System;
 using WelchAllyn.IO.WACP;
-using WelchAllyn.IO.WACP.POGO;
 
-using WelchAllyn.IO;
-using WelchAllyn.IO.Ports;
 using DDS_ALL.FmNUMERIC;
-using DDS_ALL.FmTIMESTAMP;
 
 namespace DDS_ALL.FmRESPIRATION
 {

@@ -1,6 +1,6 @@
 namespace DDS_ALL
 {
-    using RenbeTor.IO.WACP;
+    using WelchAllyn.IO.WACP;
     [WACPMessagesEnumAttribute()]
     public enum WACPMessages
     {

@@ -14,7 +14,7 @@ namespace WACPAnalyzer
         public int Offset;
         public Nano.StateInfo Info;
         public int MemberNum;
-        public RenbeTor.IO.WACP.DMOIB Obj;
+        public WelchAllyn.IO.WACP.DMOIB Obj;
         public bool ObjectIsBroken;
         public int crc; //for quick reference, despite existence in Info
 
@@ -85,15 +85,15 @@ namespace WACPAnalyzer
 
                     break;
                 case Nano.ReadMachineState.MSGCLASS_FAM2:
-                    summary += " (" + (RenbeTor.IO.WACP.ClassFamily)(val & 0xFFFF) + ")";
+                    summary += " (" + (WelchAllyn.IO.WACP.ClassFamily)(val & 0xFFFF) + ")";
                     break;
                 case Nano.ReadMachineState.MSGCLASS_GENUS:
-                    summary += " (" + (RenbeTor.IO.WACP.ClassGenus)Byte + ")";
+                    summary += " (" + (WelchAllyn.IO.WACP.ClassGenus)Byte + ")";
                     break;
                 case Nano.ReadMachineState.MSGCLASS_SPECIES:
-                    if (((RenbeTor.IO.WACP.WACPClassId)Info.messageClass).Family == RenbeTor.IO.WACP.ClassFamily.Basic_Messaging)
-                        summary += (((RenbeTor.IO.WACP.WACPClassId)Info.messageClass).Species == RenbeTor.IO.WACP.ClassSpecies.Basic_Messaging_Ack ? " ACK" : " NAK");
-                    summary += " (" + GetMessageName((RenbeTor.IO.WACP.WACPClassId)Info.messageClass) + ")";
+                    if (((WelchAllyn.IO.WACP.WACPClassId)Info.messageClass).Family == WelchAllyn.IO.WACP.ClassFamily.Basic_Messaging)
+                        summary += (((WelchAllyn.IO.WACP.WACPClassId)Info.messageClass).Species == WelchAllyn.IO.WACP.ClassSpecies.Basic_Messaging_Ack ? " ACK" : " NAK");
+                    summary += " (" + GetMessageName((WelchAllyn.IO.WACP.WACPClassId)Info.messageClass) + ")";
                     break;
                 case Nano.ReadMachineState.MSGSZ_B4:
                     summary += string.Format(
@@ -127,10 +127,10 @@ namespace WACPAnalyzer
                         val);
                     break;
                 case Nano.ReadMachineState.MOIB_CLASSID_FAM2:
-                    summary += " (" + (RenbeTor.IO.WACP.ClassFamily)(val & 0xFFFF) + ")";
+                    summary += " (" + (WelchAllyn.IO.WACP.ClassFamily)(val & 0xFFFF) + ")";
                     break;
                 case Nano.ReadMachineState.MOIB_CLASSID_GENUS:
-                    summary += " (" + (RenbeTor.IO.WACP.ClassGenus)Byte + ")";
+                    summary += " (" + (WelchAllyn.IO.WACP.ClassGenus)Byte + ")";
                     break;
                 case Nano.ReadMachineState.MOIB_CLASSID_SPECIES:
                     if (Obj != null)
@@ -145,10 +145,10 @@ namespace WACPAnalyzer
                                 ") - double-click to view";
                     }
                     else
-                        summary += " (" + (RenbeTor.IO.WACP.WACPClassId)val + ", unknown object)";
+                        summary += " (" + (WelchAllyn.IO.WACP.WACPClassId)val + ", unknown object)";
                     break;
                 case Nano.ReadMachineState.MOIB_SZ_B4:
-                    if (((RenbeTor.IO.WACP.WACPClassId)Info.messageClass).Genus == RenbeTor.IO.WACP.ClassGenus.Transport_Trap_Event)
+                    if (((WelchAllyn.IO.WACP.WACPClassId)Info.messageClass).Genus == WelchAllyn.IO.WACP.ClassGenus.Transport_Trap_Event)
                         summary += string.Format(
                         " MOIB Payload Size = 0x{0:X} ({0})",
                         val);
@@ -258,20 +258,20 @@ namespace WACPAnalyzer
             return new String(' ', Info.depth) + summary;
         }
 
-        static Dictionary<string, RenbeTor.IO.WACP.WACPClassId> allMessages;
-        public static string GetMessageName(RenbeTor.IO.WACP.WACPClassId message)
+        static Dictionary<string, WelchAllyn.IO.WACP.WACPClassId> allMessages;
+        public static string GetMessageName(WelchAllyn.IO.WACP.WACPClassId message)
         {
             if (allMessages == null)
-                allMessages = RenbeTor.IO.WACP.Support.GetAllMessages();
+                allMessages = WelchAllyn.IO.WACP.Support.GetAllMessages();
 
-            foreach (KeyValuePair<string, RenbeTor.IO.WACP.WACPClassId> kvp in allMessages)
+            foreach (KeyValuePair<string, WelchAllyn.IO.WACP.WACPClassId> kvp in allMessages)
                 if (kvp.Value == message)
                     return kvp.Key;
 
             return message.ToString();
         }
 
-        public static string GetMemberBySerialOrder(RenbeTor.IO.WACP.DMOIB obj, int index)
+        public static string GetMemberBySerialOrder(WelchAllyn.IO.WACP.DMOIB obj, int index)
         {
             if (obj == null || index < 0 || index >= obj.MemberNames.Count)
                 return "";
@@ -282,7 +282,7 @@ namespace WACPAnalyzer
 
             int count = obj.MemberNames.Count;
             Array typeCache =
-                typeof(RenbeTor.IO.WACP.MOIB).GetField("typeCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(obj) as Array;
+                typeof(WelchAllyn.IO.WACP.MOIB).GetField("typeCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(obj) as Array;
 
             //first, let's walk all the normal member variables, which by definition
             // will occur in the list first. The 'index' variable will decrement as we

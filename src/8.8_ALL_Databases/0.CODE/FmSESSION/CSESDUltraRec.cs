@@ -1,6 +1,5 @@
 namespace DDS_ALL.FmSESSION {
 	using System;
-	using WelchAllyn.IO;
 	using WelchAllyn.IO.WACP;
 
 

@@ -58,7 +58,7 @@ namespace DDS_ALL.FmDEVICE
         private CDevPMsgArguments(DMOIB wrap) : base(wrap) { }
 
         public CDevPMsgArguments(Species Species)
-            : base(new WACPClassId(ClassFamily._LAMARR, FixedClassGenus._IOMSG, Species), 104)
+            : base(new WACPClassId(ClassFamily._LAMARR, ClassGenus._IOMSG, Species), 104)
         { }
 
         public static implicit operator CDevPMsgArguments(DMOIB item)
