@@ -72,7 +72,10 @@ namespace WACPAnalyzer
                         level.Push(new KeyValuePair<DMOIB, int>(level.Peek().Key, -1));
 
                     if (rmstate == Nano.ReadMachineState.MOIB_CRC_B2)
-                        level.Pop();
+                    {
+                        level.Pop(); // the members' level
+                        level.Pop(); // the object's own level: back to the parent's member
+                    }
 
                     st.MemberNum = level.Peek().Value;
                     st.Obj = level.Peek().Key;
