@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using WACPAnalyzer;
@@ -51,6 +52,31 @@ public class AnalyzerTests
         Assert.Contains(lines, l => l.Contains("READ16_B2 Systolic int16 = 0x78 (120)"));
         Assert.Contains(lines, l => l.Contains("READ8 Method int8 = 0xB (11)"));
         Assert.Equal(3, lines.Count(l => l.EndsWith("CRC PASS")));
+    }
+
+    [Fact]
+    public void TextAndListMoveInStepAndAClassIdLineOpensTheViewer()
+    {
+        Breakdown(null, (form, list) =>
+        {
+            var input = (TextBox)form.Controls.Find("inputText", true)[0];
+            var offsets = Program.ParseBytes(input.Text).Key;
+            list.SelectedIndex = 30;
+            Assert.Equal(offsets[30], input.SelectionStart);
+            Assert.Equal(2, input.SelectionLength);
+
+            input.Focus();
+            input.Select(offsets[44] + 1, 0);
+            typeof(Analyzer).GetMethod("CheckForCursorChange", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+            Assert.Equal(44, list.SelectedIndex);
+
+            list.SelectedIndex = 25;
+            var lines = LookupsTests.Viewed(() => typeof(Analyzer).GetMethod("byteBreakdown_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { list, EventArgs.Empty }));
+            Assert.Equal("CNIBPDStd 0x00050000, version 1.05", lines[0]);
+            Assert.Contains(" Systolic = 120", lines);
+            Assert.Contains(" Mode = ADULT", lines);
+        });
     }
 
     [Fact]

@@ -33,7 +33,7 @@ namespace WACPAnalyzer
             foreach (ClassGenus item in Enum.GetValues(typeof(ClassGenus)))
                 items.Add(string.Format("Gen 0x{1:X2}, {1,5}: {0}", item, (int)item));
             foreach (var msg in Support.GetAllMessages())
-                items.Add(string.Format("Msg 0x{1:X8}, {1,8}: {0} ({2}, {3}, 0x{4:X2})", msg.Key, (int)msg.Value, msg.Value.Family, msg.Value.Genus, msg.Value.Species));
+                items.Add(string.Format("Msg 0x{1:X8}, {1,8}: {0} ({2}, {3}, 0x{4:X})", msg.Key, (int)msg.Value, msg.Value.Family, msg.Value.Genus, msg.Value.Species));
             foreach (var item in GetAllObjs())
                 items.Add(item);
 
@@ -53,7 +53,7 @@ namespace WACPAnalyzer
                     {
                         if (t.IsSubclassOf(typeof(MOIB)))
                         {
-                            var cids = t.GetCustomAttributes(typeof(ClassIdAttribute), true);
+                            var cids = MOIB.GetClassIds(t);
                             foreach (ClassIdAttribute cid in cids)
                             {
                                 var subtype = t.GetNestedType("Species");
