@@ -178,6 +178,7 @@ namespace WelchAllyn.IO.WACP
         }
 
         static Dictionary<WACPClassId, Type> classes;
+        [ThreadStatic]
         static bool findingClasses;
 
         static MOIB()

@@ -18,7 +18,7 @@ static class Wire
         return (ushort)crc;
     }
 
-    public static byte[] BE(long value, int size)
+    static byte[] BE(long value, int size)
     {
         return Enumerable.Range(0, size).Select(i => (byte)(value >> 8 * (size - 1 - i))).ToArray();
     }
@@ -57,7 +57,6 @@ static class Wire
     public static byte[] U8(byte v) { return new byte[] { 0x00, v }; }
     public static byte[] U16(ushort v) { return Cat(new byte[] { 0x08 }, BE(v, 2)); }
     public static byte[] S16(short v) { return Cat(new byte[] { 0x09 }, BE(v, 2)); }
-    public static byte[] S32(int v) { return Cat(new byte[] { 0x11 }, BE(v, 4)); }
     public static byte[] Date(DateTime d)
     {
         return Cat(new byte[] { 0x28 }, BE(d.Year, 2), new[] { (byte)d.Month, (byte)d.Day, (byte)d.Hour, (byte)d.Minute, (byte)d.Second, (byte)d.Kind });
