@@ -56,6 +56,8 @@ public class LookupsTests
             var items = list.Items.Cast<object>().Select(o => o.ToString()).ToList();
             Assert.Contains("Fam 0x0073,   115: WPT", items);
             Assert.Contains("Gen 0x20,    32: An", items);
+            Assert.Contains("Fam 0x0005,     5: cfNIBP", items);
+            Assert.Contains("Gen 0x00,     0: DATA", items);
             Assert.Contains(items, i => i.StartsWith("Msg 0x00050F00,   331520: NIBP_Response_PUT_BP ("));
             Assert.Contains(items, i => i.StartsWith("Obj 0x00050000: CNIBPDStd (") && i.EndsWith(", SpSTANDARD)"));
             Assert.Contains(items, i => i.StartsWith("Obj 0x00721800: CErrEStd ("));

@@ -28,10 +28,10 @@ namespace WACPAnalyzer
 
         private void Lookups_Load(object sender, EventArgs e)
         {
-            foreach (ClassFamily item in Enum.GetValues(typeof(ClassFamily)))
-                items.Add(string.Format("Fam 0x{1:X4}, {1,5}: {0}", item, (int)item));
-            foreach (ClassGenus item in Enum.GetValues(typeof(ClassGenus)))
-                items.Add(string.Format("Gen 0x{1:X2}, {1,5}: {0}", item, (int)item));
+            foreach (string item in Enum.GetNames(typeof(ClassFamily)))
+                items.Add(string.Format("Fam 0x{1:X4}, {1,5}: {0}", item, Convert.ToInt32(Enum.Parse(typeof(ClassFamily), item))));
+            foreach (string item in Enum.GetNames(typeof(ClassGenus)))
+                items.Add(string.Format("Gen 0x{1:X2}, {1,5}: {0}", item, Convert.ToInt32(Enum.Parse(typeof(ClassGenus), item))));
             foreach (var msg in Support.GetAllMessages())
                 items.Add(string.Format("Msg 0x{1:X8}, {1,8}: {0} ({2}, {3}, 0x{4:X})", msg.Key, (int)msg.Value, msg.Value.Family, msg.Value.Genus, msg.Value.Species));
             foreach (var item in GetAllObjs())
