@@ -41,8 +41,6 @@ namespace WelchAllyn.IO.WACP
             typeCache = other.typeCache;
         }
 
-        public WACPClassId ClassId { get { return classId; } }
-        public ushort Version { get { return version; } }
         public IList<string> MemberNames { get { return memberNames; } }
         public virtual string ObjectClassName { get { return classType == null ? GetType().Name : classType.Name; } }
 

@@ -21,7 +21,6 @@ public class CreateTests
         Assert.Equal(CNIBPDStd.SourceEnum.CVSM, bp.Source);
         Assert.Equal(CNIBPDStd.ModeEnum.ADULT, bp.Mode);
         Assert.Equal(CNIBPDStd.MethodEnum.STEP_BP, bp.Method);
-        Assert.Equal(105, bp.Version);
         Assert.Equal("CNIBPDStd 0x00050000", MOIB.Create(Wire.Nibp(), false).ToString());
     }
 
