@@ -199,13 +199,11 @@ static int step(int s, uint8_t b)
     case HDR3:
         value = 0;
         return b == 0x43 ? ENV_SZ_B1 : fail(ERR_HEADER);
-    case ENV_SZ_B1: case ENV_SZ_B2: case ENV_SZ_B3:
+    case ENV_SZ_B1: case ENV_SZ_B2: case ENV_SZ_B3: case ENV_SZ_B4:
         value = value << 8 | b;
         info.envelopeSize = (int32_t)value;
-        return s + 1;
-    case ENV_SZ_B4:
-        value = value << 8 | b;
-        info.envelopeSize = (int32_t)value;
+        if (s != ENV_SZ_B4)
+            return s + 1;
         envEnd = pos + value;
         if (value < 2 || envEnd < pos)
             return fail(ERR_SIZE);
@@ -227,11 +225,10 @@ static int step(int s, uint8_t b)
         info.messageClass = (int32_t)((uint32_t)info.messageClass << 8 | b);
         value = 0;
         return s + 1;
-    case MSGSZ_B1: case MSGSZ_B2: case MSGSZ_B3:
+    case MSGSZ_B1: case MSGSZ_B2: case MSGSZ_B3: case MSGSZ_B4:
         value = value << 8 | b;
-        return s + 1;
-    case MSGSZ_B4:
-        value = value << 8 | b;
+        if (s != MSGSZ_B4)
+            return s + 1;
         msgEnd = pos + value;
         if (value < 7 || msgEnd != envEnd)
             return fail(ERR_SIZE);
@@ -240,14 +237,10 @@ static int step(int s, uint8_t b)
         encrypted = b != 0;
         value = 0;
         return PAYLOAD_SZ_B1;
-    case PAYLOAD_SZ_B1: case PAYLOAD_SZ_B2: case PAYLOAD_SZ_B3:
+    case PAYLOAD_SZ_B1: case PAYLOAD_SZ_B2: case PAYLOAD_SZ_B3: case PAYLOAD_SZ_B4:
         value = value << 8 | b;
         info.payloadSize = (int32_t)value;
-        return s + 1;
-    case PAYLOAD_SZ_B4:
-        value = value << 8 | b;
-        info.payloadSize = (int32_t)value;
-        return after_payload_size();
+        return s != PAYLOAD_SZ_B4 ? s + 1 : after_payload_size();
     case RECV_RAW:
         if (pos < rawEnd)
             return RECV_RAW;

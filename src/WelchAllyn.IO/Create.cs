@@ -39,22 +39,19 @@ namespace WelchAllyn.IO.WACP
                 types.Add(type);
                 read.Add(Value(data, ref pos, membersEnd, type, verifyCrc));
             }
-            if (pos != membersEnd)
-                throw new FormatException("MOIB members do not end where the static size says");
             int crc = (int)Number(data, ref pos, 2, end);
             if (verifyCrc && crc != Crc(data, start, membersEnd))
                 throw new FormatException("MOIB CRC does not match");
 
             // members go to their indices in the order of shared/WACP-WIRE.md: plain ones, then objects
             var obj = new DMOIB(cid, version);
-            var plain = Enumerable.Range(0, obj.typeCache.Length).Where(i => (obj.typeCache[i] & 7) != 6).ToList();
-            var objects = Enumerable.Range(0, obj.typeCache.Length).Where(i => (obj.typeCache[i] & 7) == 6).ToList();
+            var plain = new Queue<int>(Enumerable.Range(0, obj.typeCache.Length).Where(i => (obj.typeCache[i] & 7) != 6));
+            var objects = new Queue<int>(Enumerable.Range(0, obj.typeCache.Length).Where(i => (obj.typeCache[i] & 7) == 6));
             int next = obj.typeCache.Length;
-            for (int k = 0, p = 0, o = 0; k < read.Count; k++)
+            for (int k = 0; k < read.Count; k++)
             {
                 var free = (types[k] & 7) == 6 ? objects : plain;
-                int index = (types[k] & 7) == 6 ? o++ : p++;
-                index = index < free.Count ? free[index] : next++;
+                int index = free.Count > 0 ? free.Dequeue() : next++;
                 obj[index] = read[k];
                 obj.typeCache[index] = types[k];
             }

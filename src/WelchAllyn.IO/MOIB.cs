@@ -109,8 +109,6 @@ namespace WelchAllyn.IO.WACP
                 return (byte)(0x40 | TypeByte(t.GetElementType()));
             if (typeof(MOIB).IsAssignableFrom(t))
                 return 0x06;
-            if (t.IsEnum)
-                t = Enum.GetUnderlyingType(t);
             switch (Type.GetTypeCode(t))
             {
                 case TypeCode.Byte: return 0x00;
@@ -129,24 +127,24 @@ namespace WelchAllyn.IO.WACP
             throw new ArgumentException("No WACP type for " + t);
         }
 
-        static IEnumerable<KeyValuePair<int, PropertyInfo>> Members(Type type)
+        /// <summary>The [MemberIndex] properties of a MOIB class by member index (the first where several share one).</summary>
+        static Dictionary<int, PropertyInfo> Members(Type type)
         {
-            if (type == null)
-                yield break;
-            foreach (var p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
-            {
-                var mi = (MemberIndexAttribute)Attribute.GetCustomAttribute(p, typeof(MemberIndexAttribute));
-                if (mi != null)
-                    yield return new KeyValuePair<int, PropertyInfo>(mi.Index, p);
-            }
+            var members = new Dictionary<int, PropertyInfo>();
+            if (type != null)
+                foreach (var p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                {
+                    var mi = (MemberIndexAttribute)Attribute.GetCustomAttribute(p, typeof(MemberIndexAttribute));
+                    if (mi != null && !members.ContainsKey(mi.Index))
+                        members[mi.Index] = p;
+                }
+            return members;
         }
 
         static IList<string> MemberNamesOf(Type type)
         {
-            var names = new string[MemberTypes(type).Length];
-            foreach (var m in Members(type).Reverse())
-                names[m.Key] = m.Value.Name;
-            return names.Select(n => n ?? "").ToList().AsReadOnly();
+            var members = Members(type);
+            return Enumerable.Range(0, MemberTypes(type).Length).Select(i => members.ContainsKey(i) ? members[i].Name : "").ToList().AsReadOnly();
         }
 
         static readonly Dictionary<Type, byte[]> memberTypes = new Dictionary<Type, byte[]>();
@@ -161,8 +159,8 @@ namespace WelchAllyn.IO.WACP
                     return new byte[0];
                 if (memberTypes.TryGetValue(type, out kinds))
                     return kinds;
-                var members = Members(type).ToList();
-                kinds = new byte[members.Count == 0 ? 0 : members.Max(m => m.Key) + 1];
+                var members = Members(type);
+                kinds = new byte[members.Count == 0 ? 0 : members.Keys.Max() + 1];
                 foreach (var m in members)
                 {
                     var t = m.Value.PropertyType;
@@ -198,7 +196,7 @@ namespace WelchAllyn.IO.WACP
                     found = new Dictionary<WACPClassId, Type>();
                     foreach (Type t in Support.LoadedTypes())
                     {
-                        if (!t.IsSubclassOf(typeof(MOIB)) || t == typeof(DMOIB) || t.IsAbstract || t.ContainsGenericParameters)
+                        if (!t.IsSubclassOf(typeof(MOIB)))
                             continue;
                         try
                         {

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -37,7 +36,7 @@ namespace WelchAllyn.IO.WACP
                 }
                 catch (Exception) { typed = null; }
             }
-            var properties = Members(obj.classType).GroupBy(m => m.Key).ToDictionary(g => g.Key, g => g.First().Value);
+            var properties = Members(obj.classType);
             for (int i = 0; i < obj.values.Length; i++)
             {
                 string name = i < obj.memberNames.Count && obj.memberNames[i] != "" ? obj.memberNames[i] : "[" + i + "]";
