@@ -241,12 +241,12 @@ namespace WACPAnalyzer
                 case Nano.ReadMachineState.TRAP_SZ_B2:
                     summary += string.Format(
                        " Trap Size = 0x{0:X} ({0})",
-                       val);
+                       val & 0xFFFF);
                     break;
                 case Nano.ReadMachineState.TRAP_GEN_SZ_B2:
                     summary += string.Format(
                        " Trap Cause Size = 0x{0:X} ({0})",
-                       val);
+                       val & 0xFFFF);
                     break;
                 case Nano.ReadMachineState.TRAP_GEN_ID_B4:
                     summary += string.Format(

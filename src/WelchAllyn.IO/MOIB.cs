@@ -83,7 +83,7 @@ namespace WelchAllyn.IO.WACP
         }
 
         /// <summary>The class ids of a MOIB class: its [ClassId] attributes, else the id and version that its
-        /// parameterless constructor sets.</summary>
+        /// parameterless constructor sets, then that id with each other value of the class's nested Species enum.</summary>
         public static ClassIdAttribute[] GetClassIds(Type type)
         {
             var ids = (ClassIdAttribute[])type.GetCustomAttributes(typeof(ClassIdAttribute), false);
@@ -91,7 +91,9 @@ namespace WelchAllyn.IO.WACP
                 return ids;
             var obj = (MOIB)Activator.CreateInstance(type);
             var cid = obj.classId;
-            return new[] { new ClassIdAttribute(cid.Family, cid.Genus, (byte)cid.Species, obj.version, type.Name) };
+            var species = type.GetNestedType("Species");
+            var all = new[] { (int)cid.Species }.Concat(species == null || !species.IsEnum ? new int[0] : Enum.GetValues(species).Cast<object>().Select(Convert.ToInt32));
+            return all.Distinct().Select(s => new ClassIdAttribute(cid.Family, cid.Genus, s, obj.version, type.Name)).ToArray();
         }
 
         /// <summary>The type byte of a C# value, as shared/WACP-WIRE.md lists them.</summary>

@@ -52,6 +52,11 @@ public class AnalyzerTests
         Assert.Contains(lines, l => l.Contains("READ16_B2 Systolic int16 = 0x78 (120)"));
         Assert.Contains(lines, l => l.Contains("READ8 Method int8 = 0xB (11)"));
         Assert.Equal(3, lines.Count(l => l.EndsWith("CRC PASS")));
+
+        lines = Breakdown(Hex(Wire.Packet(0x00181201, Wire.Trap(0x2A, Wire.Nibp()))));
+        Assert.Contains(lines, l => l.EndsWith("TRAP_SZ_B2  Trap Size = 0x" + (Wire.Nibp().Length + 6).ToString("X") + " (" + (Wire.Nibp().Length + 6) + ")"));
+        Assert.Contains(lines, l => l.EndsWith("TRAP_GEN_SZ_B2  Trap Cause Size = 0x4 (4)"));
+        Assert.Contains(lines, l => l.EndsWith("Trap Cause = 0x2A (42)"));
     }
 
     [Fact]
@@ -96,18 +101,19 @@ public class AnalyzerTests
     [Fact]
     public void IndentsNestedObjectsAndNamesTheirMembers()
     {
-        var numeric = Wire.Moib(117, 0, 0, 204, Wire.S16(120), Wire.U16(2));
+        var numeric = Wire.Moib(117, 0, 13, 204, Wire.S16(120), Wire.U16(2));
         var nibpData = Wire.Moib(5, 0, 1, 200, Wire.U16(0), Wire.Obj(numeric), Wire.Obj(numeric), Wire.Obj(numeric), Wire.Obj(numeric));
         var modified = Wire.Moib(5, 0, 9, 201, Wire.U16(1), Wire.Date(Wire.When), Wire.U8(10), Wire.U16(1), Wire.U16(2), Wire.U16(3), Wire.U16(10), Wire.U8(11), Wire.Obj(nibpData));
         var lines = Breakdown(Hex(Wire.Packet(Wire.NIBP_Response_PUT_BP, modified)));
         Assert.Contains(lines, l => l.StartsWith(" 06 DATA_BYTE NIBPData"));
-        Assert.Contains(lines, l => l.StartsWith("   00 MOIB_CLASSID_SPECIES  (CNumDStd 0x00750000) - double-click to view"));
+        Assert.Contains(lines, l => l.StartsWith("   0D MOIB_CLASSID_SPECIES  (CNumDStd 0x0075000D) - double-click to view"));
         Assert.Contains(lines, l => l.StartsWith("   78 READ16_B2 Value int16 = 0x78 (120)"));
         Assert.Contains(lines, l => l.StartsWith("  06 DATA_BYTE Diastolic"));
         Assert.Contains(lines, l => l.StartsWith("  06 DATA_BYTE PR"));
 
-        var module = Wire.Moib(105, 0, 0, 100, Wire.Str8("1.0"), Wire.Str8("SpO2"));
-        lines = Breakdown(Hex(Wire.Moib(105, 18, 0, 200, Wire.Objs(module, module))));
+        var module = Wire.Moib(105, 0, 1, 100, Wire.Str8("1.0"), Wire.Str8("SpO2"));
+        lines = Breakdown(Hex(Wire.Moib(105, 18, 1, 200, Wire.Objs(module, Wire.Moib(105, 0, 2, 100, Wire.Str8("1.0"), Wire.Str8("SpO2"))))));
+        Assert.Contains("(CModuleDExtStd 0x00691201) - double-click to view", lines[3]);
         Assert.Contains(lines, l => l.StartsWith("  31 READ8 Version[0](size=3) int8 = 0x31 (49), char='1'"));
         Assert.Contains(lines, l => l.StartsWith("  30 READ8 Version[2] int8"));
         Assert.Contains(lines, l => l.StartsWith("  4F READ8 Description[2] int8"));

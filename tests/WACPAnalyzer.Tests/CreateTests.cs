@@ -68,6 +68,11 @@ public class CreateTests
         Assert.Equal((ushort)5, unknown[0]);
         Assert.Empty(unknown.MemberNames);
         Assert.Equal("DMOIB 0x77770009", unknown.ToString());
+
+        CNumDStd etCO2 = MOIB.Create(Wire.Moib(117, 0, 13, 204, Wire.S16(38), Wire.U16(257)), true);
+        Assert.Equal("CNumDStd 0x0075000D", etCO2.ToString());
+        Assert.Equal(new[] { "Value", "StatusBits" }, etCO2.MemberNames);
+        Assert.Equal(38, etCO2.Value);
     }
 
     [Fact]

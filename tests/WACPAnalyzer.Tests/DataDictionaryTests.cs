@@ -79,6 +79,10 @@ public class DataDictionaryTests
         Assert.Equal(105, nibp.Version);
         Assert.Equal(nibp.Class, CNIBPDStd.DefaultClassId);
         Assert.Equal("CNIBPDStd 0x00050000", new CNIBPDStd().ToString());
+
+        var numeric = MOIB.GetClassIds(typeof(CNumDStd));
+        Assert.Equal(CNumDStd.DefaultClassId, numeric[0].Class);
+        Assert.Contains(numeric, c => c.Class == new WACPClassId(ClassFamily.NUMERIC, ClassGenus.DATA, CNumDStd.Species.SpCO2ET) && c.Version == 0xcc);
     }
 
     [Fact]

@@ -61,6 +61,7 @@ public class LookupsTests
             Assert.Contains(items, i => i.StartsWith("Msg 0x00050F00,   331520: NIBP_Response_PUT_BP ("));
             Assert.Contains(items, i => i.StartsWith("Obj 0x00050000: CNIBPDStd (") && i.EndsWith(", SpSTANDARD)"));
             Assert.Contains(items, i => i.StartsWith("Obj 0x00721800: CErrEStd ("));
+            Assert.Contains(items, i => i.StartsWith("Obj 0x0075000D: CNumDStd (") && i.EndsWith(", SpCO2ET)"));
             Assert.True(items.Count(i => i.StartsWith("Obj ")) > 150);
 
             ((TextBox)lookups.Controls.Find("searchBox", true)[0]).Text = "NIBP";
