@@ -92,7 +92,7 @@ namespace WelchAllyn.IO.WACP
             var obj = (MOIB)Activator.CreateInstance(type);
             var cid = obj.classId;
             var species = type.GetNestedType("Species");
-            var all = new[] { (int)cid.Species }.Concat(species == null || !species.IsEnum ? new int[0] : Enum.GetValues(species).Cast<object>().Select(Convert.ToInt32));
+            var all = new[] { (int)cid.Species }.Concat(species == null ? new int[0] : Enum.GetValues(species).Cast<object>().Select(Convert.ToInt32));
             return all.Distinct().Select(s => new ClassIdAttribute(cid.Family, cid.Genus, s, obj.version, type.Name)).ToArray();
         }
 
