@@ -81,6 +81,20 @@ public class AnalyzerTests
             Assert.Equal("CNIBPDStd 0x00050000, version 1.05", lines[0]);
             Assert.Contains(" Systolic = 120", lines);
             Assert.Contains(" Mode = ADULT", lines);
+
+            // a shorter text after the cursor stood near the end, then a single byte: the cursor still finds its byte
+            input.Focus();
+            input.Select(offsets[71], 0);
+            typeof(Analyzer).GetMethod("CheckForCursorChange", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+            foreach (var count in new[] { 20, 1 })
+            {
+                input.Text = Hex(Program.ParseBytes(input.Text).Value.Take(count).ToArray());
+                for (var until = DateTime.Now.AddSeconds(30); list.Items.Count != count && DateTime.Now < until; Thread.Sleep(10))
+                    Application.DoEvents();
+                input.Select(Program.ParseBytes(input.Text).Key[count / 4] + 1, 0);
+                typeof(Analyzer).GetMethod("CheckForCursorChange", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Assert.Equal(count / 4, list.SelectedIndex);
+            }
         });
     }
 

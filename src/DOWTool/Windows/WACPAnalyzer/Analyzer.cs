@@ -182,7 +182,8 @@ namespace WACPAnalyzer
 
                     var closestSoFar = 100000;
                     int iterateDirection = 1;
-                    if (offsetHint + 1 == offsets.Length && offsets.Length > 0)
+                    offsetHint = Math.Max(0, Math.Min(offsetHint, offsets.Length - 1));
+                    if (offsetHint + 1 == offsets.Length && offsets.Length > 1)
                         offsetHint--;
                     for (int i = offsetHint; i < offsets.Length && i >= 0; i += iterateDirection)
                     {
