@@ -66,13 +66,14 @@ public class AnalyzerTests
         {
             var input = (TextBox)form.Controls.Find("inputText", true)[0];
             var offsets = Program.ParseBytes(input.Text).Key;
+            Action cursorMoved = () => typeof(Analyzer).GetMethod("CheckForCursorChange", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
             list.SelectedIndex = 30;
             Assert.Equal(offsets[30], input.SelectionStart);
             Assert.Equal(2, input.SelectionLength);
 
             input.Focus();
             input.Select(offsets[44] + 1, 0);
-            typeof(Analyzer).GetMethod("CheckForCursorChange", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+            cursorMoved();
             Assert.Equal(44, list.SelectedIndex);
 
             list.SelectedIndex = 25;
@@ -85,14 +86,14 @@ public class AnalyzerTests
             // a shorter text after the cursor stood near the end, then a single byte: the cursor still finds its byte
             input.Focus();
             input.Select(offsets[71], 0);
-            typeof(Analyzer).GetMethod("CheckForCursorChange", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+            cursorMoved();
             foreach (var count in new[] { 20, 1 })
             {
                 input.Text = Hex(Program.ParseBytes(input.Text).Value.Take(count).ToArray());
                 for (var until = DateTime.Now.AddSeconds(30); list.Items.Count != count && DateTime.Now < until; Thread.Sleep(10))
                     Application.DoEvents();
                 input.Select(Program.ParseBytes(input.Text).Key[count / 4] + 1, 0);
-                typeof(Analyzer).GetMethod("CheckForCursorChange", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                cursorMoved();
                 Assert.Equal(count / 4, list.SelectedIndex);
             }
         });

@@ -130,6 +130,7 @@ namespace WACPAnalyzer
             var bytes = Program.ParseBytes(inputText.Text);
             this.bytes = bytes.Value;
             offsets = bytes.Key;
+            offsetHint = 0;
             try
             {
                 parseNew.Release();
@@ -182,7 +183,6 @@ namespace WACPAnalyzer
 
                     var closestSoFar = 100000;
                     int iterateDirection = 1;
-                    offsetHint = Math.Max(0, Math.Min(offsetHint, offsets.Length - 1));
                     if (offsetHint + 1 == offsets.Length && offsets.Length > 1)
                         offsetHint--;
                     for (int i = offsetHint; i < offsets.Length && i >= 0; i += iterateDirection)
