@@ -58,7 +58,7 @@ namespace WACPAnalyzer
                             try
                             {
                                 var cid = (WACPClassId)System.Net.IPAddress.NetworkToHostOrder(BitConverter.ToInt32(curBytes, i - 3));
-                                var of = cid.Genus == (ClassGenus)18 ? 8 : 6;
+                                var of = cid.Genus == ClassGenus.ExtendedData ? 8 : 6;
                                 var sz = (ushort)System.Net.IPAddress.NetworkToHostOrder(BitConverter.ToInt16(curBytes, (i - 3) + of));
                                 obj = new DMOIB(cid, sz);
                             }

@@ -21,7 +21,7 @@ namespace WelchAllyn.IO.WACP
         {
             int start = pos;
             var cid = (WACPClassId)(int)Number(data, ref pos, 4, limit);
-            long size = Number(data, ref pos, cid.Genus == (ClassGenus)18 ? 4 : 2, limit);
+            long size = Number(data, ref pos, cid.Genus == ClassGenus.ExtendedData ? 4 : 2, limit);
             if (size < 6 || size > limit - pos)
                 throw new FormatException("MOIB size does not fit: " + size);
             int end = pos + (int)size;

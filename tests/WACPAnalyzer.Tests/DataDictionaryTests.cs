@@ -82,7 +82,7 @@ public class DataDictionaryTests
 
         var numeric = MOIB.GetClassIds(typeof(CNumDStd));
         Assert.Equal(CNumDStd.DefaultClassId, numeric[0].Class);
-        Assert.Contains(numeric, c => c.Class == new WACPClassId(ClassFamily.NUMERIC, ClassGenus.DATA, CNumDStd.Species.SpCO2ET) && c.Version == 0xcc);
+        Assert.Contains(numeric, c => c.Class == new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Data, CNumDStd.Species.SpCO2ET) && c.Version == 0xcc);
     }
 
     [Fact]

@@ -54,10 +54,10 @@ public class LookupsTests
             lookups.Show();
             var list = (ListBox)lookups.Controls.Find("objList", true)[0];
             var items = list.Items.Cast<object>().Select(o => o.ToString()).ToList();
-            Assert.Contains("Fam 0x0073,   115: WPT", items);
+            Assert.Contains("Fam 0x0073,   115: COMMAND_LINE", items);
             Assert.Contains("Gen 0x20,    32: An", items);
-            Assert.Contains("Fam 0x0005,     5: cfNIBP", items);
-            Assert.Contains("Gen 0x00,     0: DATA", items);
+            Assert.Contains("Gen 0x12,    18: ExtendedData", items);
+            Assert.Contains("Gen 0x12,    18: Transport_Trap_Event", items);
             Assert.Contains(items, i => i.StartsWith("Msg 0x00050F00,   331520: NIBP_Response_PUT_BP ("));
             Assert.Contains(items, i => i.StartsWith("Obj 0x00050000: CNIBPDStd (") && i.EndsWith(", SpSTANDARD)"));
             Assert.Contains(items, i => i.StartsWith("Obj 0x00721800: CErrEStd ("));

@@ -7,8 +7,8 @@ namespace DDS_ALL.FmBATTERY
     {
         public enum Species:byte  { SpSERVICE=1 };
         public CBatteryDService():this(Species.SpSERVICE) { }
-        public CBatteryDService(Species Species):base(new WACPClassId(ClassFamily.FmBATTERY,ClassGenus.CBatteryDService,Species),200) { }
-        public CBatteryDService(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.FmBATTERY,ClassGenus.CBatteryDService,Species),Version)) { }
+        public CBatteryDService(Species Species):base(new WACPClassId(ClassFamily.BATTERY,ClassGenus.Data,Species),200) { }
+        public CBatteryDService(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.BATTERY,ClassGenus.Data,Species),Version)) { }
         private CBatteryDService(DMOIB wrap):base(wrap) { }
         public static implicit operator CBatteryDService(DMOIB item) { return item==null?null:new CBatteryDService(item); }
         public static implicit operator DMOIB(CBatteryDService item) { return item==null?null:new DMOIB(item); }

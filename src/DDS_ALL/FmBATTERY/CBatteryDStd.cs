@@ -7,8 +7,8 @@ namespace DDS_ALL.FmBATTERY
     {
         public enum Species:byte { SpSTANDARD };
         public CBatteryDStd():this(Species.SpSTANDARD) { }
-        public CBatteryDStd(Species Species):base(new WACPClassId(ClassFamily.FmBATTERY,ClassGenus.CBatteryDStd,Species),102) { }
-        public CBatteryDStd(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.FmBATTERY,ClassGenus.CBatteryDStd,Species),Version)) { }
+        public CBatteryDStd(Species Species):base(new WACPClassId(ClassFamily.BATTERY,ClassGenus.Data,Species),102) { }
+        public CBatteryDStd(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.BATTERY,ClassGenus.Data,Species),Version)) { }
         private CBatteryDStd(DMOIB wrap):base(wrap) { }
         public static implicit operator CBatteryDStd(DMOIB item) { return item==null?null:new CBatteryDStd(item); }
         public static implicit operator DMOIB(CBatteryDStd item) { return item==null?null:new DMOIB(item); }

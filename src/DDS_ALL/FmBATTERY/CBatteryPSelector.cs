@@ -7,8 +7,8 @@ namespace DDS_ALL.FmBATTERY
     {
         public enum Species:byte  { SpSELECTOR=1 };
         public CBatteryPSelector():this(Species.SpSELECTOR) { }
-        public CBatteryPSelector(Species Species):base(new WACPClassId(ClassFamily.FmBATTERY,ClassGenus.CBatteryPSelector,Species),200) { }
-        public CBatteryPSelector(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.FmBATTERY,ClassGenus.CBatteryPSelector,Species),Version)) { }
+        public CBatteryPSelector(Species Species):base(new WACPClassId(ClassFamily.BATTERY,ClassGenus.Parameter,Species),200) { }
+        public CBatteryPSelector(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.BATTERY,ClassGenus.Parameter,Species),Version)) { }
         private CBatteryPSelector(DMOIB wrap):base(wrap) { }
         public static implicit operator CBatteryPSelector(DMOIB item) { return item==null?null:new CBatteryPSelector(item); }
         public static implicit operator DMOIB(CBatteryPSelector item) { return item==null?null:new DMOIB(item); }

@@ -7,8 +7,8 @@ namespace DDS_ALL.FmBODYMASSINDEX
     {
         public enum Species:byte { SpSTANDARD };
         public CBMICStd():this(Species.SpSTANDARD) { }
-        public CBMICStd(Species Species):base(new WACPClassId(ClassFamily.FmBODYMASSINDEX,ClassGenus.CBMICStd,Species),100) { }
-        public CBMICStd(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.FmBODYMASSINDEX,ClassGenus.CBMICStd,Species),Version)) { }
+        public CBMICStd(Species Species):base(new WACPClassId(ClassFamily.BODYMASSINDEX,ClassGenus.Configuration,Species),100) { }
+        public CBMICStd(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.BODYMASSINDEX,ClassGenus.Configuration,Species),Version)) { }
         private CBMICStd(DMOIB wrap):base(wrap) { }
         public static implicit operator CBMICStd(DMOIB item) { return item==null?null:new CBMICStd(item); }
         public static implicit operator DMOIB(CBMICStd item) { return item==null?null:new DMOIB(item); }

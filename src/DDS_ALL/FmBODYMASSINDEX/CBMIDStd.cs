@@ -7,8 +7,8 @@ namespace DDS_ALL.FmBODYMASSINDEX
     {
         public enum Species:byte { SpSTANDARD };
         public CBMIDStd():this(Species.SpSTANDARD) { }
-        public CBMIDStd(Species Species):base(new WACPClassId(ClassFamily.FmBODYMASSINDEX,ClassGenus.CBMIDStd,Species),101) { }
-        public CBMIDStd(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.FmBODYMASSINDEX,ClassGenus.CBMIDStd,Species),Version)) { }
+        public CBMIDStd(Species Species):base(new WACPClassId(ClassFamily.BODYMASSINDEX,ClassGenus.Data,Species),101) { }
+        public CBMIDStd(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.BODYMASSINDEX,ClassGenus.Data,Species),Version)) { }
         private CBMIDStd(DMOIB wrap):base(wrap) { }
         public static implicit operator CBMIDStd(DMOIB item) { return item==null?null:new CBMIDStd(item); }
         public static implicit operator DMOIB(CBMIDStd item) { return item==null?null:new DMOIB(item); }

@@ -7,8 +7,8 @@ namespace DDS_ALL.FmCALIBRATION
     {
         public enum Species:byte { SpSPIRO=0x80 };
         public CCalDSpiro():this(Species.SpSPIRO) { }
-        public CCalDSpiro(Species Species):base(new WACPClassId(ClassFamily.FmCALIBRATION,ClassGenus.CCalDSpiro,Species),200) { }
-        public CCalDSpiro(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.FmCALIBRATION,ClassGenus.CCalDSpiro,Species),Version)) { }
+        public CCalDSpiro(Species Species):base(new WACPClassId(ClassFamily.CALIBRATION,ClassGenus.Data,Species),200) { }
+        public CCalDSpiro(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.CALIBRATION,ClassGenus.Data,Species),Version)) { }
         private CCalDSpiro(DMOIB wrap):base(wrap) { }
         public static implicit operator CCalDSpiro(DMOIB item) { return item==null?null:new CCalDSpiro(item); }
         public static implicit operator DMOIB(CCalDSpiro item) { return item==null?null:new DMOIB(item); }

@@ -7,8 +7,8 @@ namespace DDS_ALL.FmCLINICIAN
     {
         public enum Species:byte { SpSTANDARD };
         public CClinicianCStd():this(Species.SpSTANDARD) { }
-        public CClinicianCStd(Species Species):base(new WACPClassId(ClassFamily.FmCLINICIAN,ClassGenus.CClinicianCStd,Species),100) { }
-        public CClinicianCStd(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.FmCLINICIAN,ClassGenus.CClinicianCStd,Species),Version)) { }
+        public CClinicianCStd(Species Species):base(new WACPClassId(ClassFamily.CLINICIAN,ClassGenus.Configuration,Species),100) { }
+        public CClinicianCStd(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.CLINICIAN,ClassGenus.Configuration,Species),Version)) { }
         private CClinicianCStd(DMOIB wrap):base(wrap) { }
         public static implicit operator CClinicianCStd(DMOIB item) { return item==null?null:new CClinicianCStd(item); }
         public static implicit operator DMOIB(CClinicianCStd item) { return item==null?null:new DMOIB(item); }

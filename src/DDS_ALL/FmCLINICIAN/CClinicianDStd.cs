@@ -7,8 +7,8 @@ namespace DDS_ALL.FmCLINICIAN
     {
         public enum Species:byte { SpSTANDARD };
         public CClinicianDStd():this(Species.SpSTANDARD) { }
-        public CClinicianDStd(Species Species):base(new WACPClassId(ClassFamily.FmCLINICIAN,ClassGenus.CClinicianDStd,Species),200) { }
-        public CClinicianDStd(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.FmCLINICIAN,ClassGenus.CClinicianDStd,Species),Version)) { }
+        public CClinicianDStd(Species Species):base(new WACPClassId(ClassFamily.CLINICIAN,ClassGenus.Data,Species),200) { }
+        public CClinicianDStd(IConvertible Species,UInt16 Version):base(new DMOIB(new WACPClassId(ClassFamily.CLINICIAN,ClassGenus.Data,Species),Version)) { }
         private CClinicianDStd(DMOIB wrap):base(wrap) { }
         public static implicit operator CClinicianDStd(DMOIB item) { return item==null?null:new CClinicianDStd(item); }
         public static implicit operator DMOIB(CClinicianDStd item) { return item==null?null:new DMOIB(item); }

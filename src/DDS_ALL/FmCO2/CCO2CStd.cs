@@ -43,11 +43,11 @@ namespace DDS_ALL.FmCO2
 		{
 		}
 
-		public CCO2CStd(CCO2CStd.Species Species) : base(new WACPClassId(ClassFamily.Presentation, ClassGenus.Presentation, (IConvertible)Species), 100)
+		public CCO2CStd(CCO2CStd.Species Species) : base(new WACPClassId(ClassFamily.CO2, ClassGenus.Configuration, (IConvertible)Species), 100)
 		{
 		}
 
-		public CCO2CStd(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.Presentation, ClassGenus.Presentation, Species), Version))
+		public CCO2CStd(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.CO2, ClassGenus.Configuration, Species), Version))
 		{
 		}
 

@@ -44,14 +44,14 @@ namespace DDS_ALL.FmCOMMAND_LINE
         /// Constructor for explicit species
         /// </summary>
         public CCLIDExtDispatch(Species Species)
-            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.WPT, ClassGenus.CLI, Species)), 200)
+            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.COMMAND_LINE, ClassGenus.ExtendedData, Species)), 200)
         {
         }
 
         /// <summary>
         /// Constructor for derived species.
         /// </summary>
-        public CCLIDExtDispatch(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.WPT, ClassGenus.CLI, Species), Version)) { }
+        public CCLIDExtDispatch(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.COMMAND_LINE, ClassGenus.ExtendedData, Species), Version)) { }
 
 
         /// <summary>
@@ -175,14 +175,14 @@ namespace DDS_ALL.FmCOMMAND_LINE
         /// Constructor for explicit species
         /// </summary>
         public CCLIDStd(Species Species)
-            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.WPT, ClassGenus.DATA, Species)), 200)
+            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.COMMAND_LINE, ClassGenus.Data, Species)), 200)
         {
         }
 
         /// <summary>
         /// Constructor for derived species.
         /// </summary>
-        public CCLIDStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.WPT, ClassGenus.DATA, Species), Version)) { }
+        public CCLIDStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.COMMAND_LINE, ClassGenus.Data, Species), Version)) { }
 
 
         /// <summary>
@@ -270,14 +270,14 @@ namespace DDS_ALL.FmCOMMAND_LINE
         /// Constructor for explicit species
         /// </summary>
         public CCLIDAnsi(Species Species)
-            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.WPT, ClassGenus.DATA, Species)), 200)
+            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.COMMAND_LINE, ClassGenus.Data, Species)), 200)
         {
         }
 
         /// <summary>
         /// Constructor for derived species.
         /// </summary>
-        public CCLIDAnsi(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.WPT, ClassGenus.DATA, Species), Version)) { }
+        public CCLIDAnsi(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.COMMAND_LINE, ClassGenus.Data, Species), Version)) { }
 
 
         /// <summary>
@@ -355,14 +355,14 @@ namespace DDS_ALL.FmCOMMAND_LINE
         /// Constructor for explicit species
         /// </summary>
         public CCLIDUnicode(Species Species)
-            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.WPT, ClassGenus.DATA, Species)), 200)
+            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.COMMAND_LINE, ClassGenus.Data, Species)), 200)
         {
         }
 
         /// <summary>
         /// Constructor for derived species.
         /// </summary>
-        public CCLIDUnicode(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.WPT, ClassGenus.DATA, Species), Version)) { }
+        public CCLIDUnicode(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.COMMAND_LINE, ClassGenus.Data, Species), Version)) { }
 
 
         /// <summary>
@@ -450,14 +450,14 @@ namespace DDS_ALL.FmCOMMAND_LINE
         /// Constructor for explicit species
         /// </summary>
         public CCLICDesc(Species Species)
-            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.WPT, ClassGenus.CALIBRATION, Species)), 200)
+            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.COMMAND_LINE, ClassGenus.Configuration, Species)), 200)
         {
         }
 
         /// <summary>
         /// Constructor for derived species.
         /// </summary>
-        public CCLICDesc(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.WPT, ClassGenus.CALIBRATION, Species), Version)) { }
+        public CCLICDesc(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.COMMAND_LINE, ClassGenus.Configuration, Species), Version)) { }
 
 
         /// <summary>
@@ -644,14 +644,14 @@ namespace DDS_ALL.FmCO2
         /// Constructor for explicit species
         /// </summary>
         public CCO2DData(Species Species)
-            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.CO2, ClassGenus.DATA, Species)), 204)
+            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.CO2, ClassGenus.Data, Species)), 204)
         {
         }
 
         /// <summary>
         /// Constructor for derived species.
         /// </summary>
-        public CCO2DData(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.CO2, ClassGenus.DATA, Species), Version)) { }
+        public CCO2DData(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.CO2, ClassGenus.Data, Species), Version)) { }
 
 
         /// <summary>
@@ -970,14 +970,14 @@ namespace DDS_ALL.FmCO2
         /// Constructor for explicit species
         /// </summary>
         public CCO2PMsgArg(Species Species)
-            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.CO2, ClassGenus.PAYLOAD, Species)), 204)
+            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.CO2, ClassGenus.Parameter, Species)), 204)
         {
         }
 
         /// <summary>
         /// Constructor for derived species.
         /// </summary>
-        public CCO2PMsgArg(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.CO2, ClassGenus.PAYLOAD, Species), Version)) { }
+        public CCO2PMsgArg(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.CO2, ClassGenus.Parameter, Species), Version)) { }
 
 
         /// <summary>
@@ -1085,14 +1085,14 @@ namespace DDS_ALL.FmCO2
         /// Constructor for explicit species
         /// </summary>
         public CCO2CCal(Species Species)
-            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.CO2, ClassGenus.CALIBRATION, Species)), 201)
+            : base((new WelchAllyn.IO.WACP.WACPClassId(ClassFamily.CO2, ClassGenus.Configuration, Species)), 201)
         {
         }
 
         /// <summary>
         /// Constructor for derived species.
         /// </summary>
-        public CCO2CCal(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.CO2, ClassGenus.CALIBRATION, Species), Version)) { }
+        public CCO2CCal(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.CO2, ClassGenus.Configuration, Species), Version)) { }
 
 
         /// <summary>

@@ -8,14 +8,14 @@ namespace DDS_ALL.FmCOMMON
     public static class CCommonConstants
     {
         public const ClassFamily FAMILY_ID_SPHB = (ClassFamily)125;
-        public const ClassFamily FAMILY_ID_SPCO = (ClassFamily)128;
-        public const ClassFamily FAMILY_ID_SPIRO = (ClassFamily)27;
+        public const ClassFamily FAMILY_ID_SPCO = ClassFamily.SPCO;
+        public const ClassFamily FAMILY_ID_SPIRO = ClassFamily.SPIRO;
 
-        public const ClassGenus GENUS_ID_HBCL = (ClassGenus)8;
-        public const ClassGenus GENUS_ID_HBDL = (ClassGenus)0;
-        public const ClassGenus GENUS_ID_HBPL = (ClassGenus)16;
-        public const ClassGenus GENUS_ID_COCL = (ClassGenus)8;
-        public const ClassGenus GENUS_ID_COPL = (ClassGenus)16;
-        public const ClassGenus GENUS_ID_SPDL = (ClassGenus)0;
+        public const ClassGenus GENUS_ID_HBCL = ClassGenus.Configuration;
+        public const ClassGenus GENUS_ID_HBDL = ClassGenus.Data;
+        public const ClassGenus GENUS_ID_HBPL = ClassGenus.Parameter;
+        public const ClassGenus GENUS_ID_COCL = ClassGenus.Configuration;
+        public const ClassGenus GENUS_ID_COPL = ClassGenus.Parameter;
+        public const ClassGenus GENUS_ID_SPDL = ClassGenus.Data;
     }
 }

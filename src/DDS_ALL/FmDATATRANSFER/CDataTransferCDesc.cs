@@ -26,12 +26,12 @@ namespace DDS_ALL.FmDATATRANSFER{
         }
         
         public CDataTransferCDesc(Species Species) : 
-                base(new WACPClassId(ClassFamily.DataTransferSpace, ClassGenus.Control, Species), 0xC9)
+                base(new WACPClassId(ClassFamily.DATATRANSFER, ClassGenus.Configuration, Species), 0xC9)
         {
         }
         
         public CDataTransferCDesc(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.DataTransferSpace, ClassGenus.Control, Species), Version))
+                base(new DMOIB(new WACPClassId(ClassFamily.DATATRANSFER, ClassGenus.Configuration, Species), Version))
         {
         }
         

@@ -19,12 +19,12 @@ namespace DDS_ALL.FmDATATRANSFER{
         }
         
         public CDataTransferDExtStd(Species Species) : 
-                base(new WACPClassId(ClassFamily.DataTransferSpace, ClassGenus.ExtendedData, Species), 0xC8)
+                base(new WACPClassId(ClassFamily.DATATRANSFER, ClassGenus.ExtendedData, Species), 0xC8)
         {
         }
         
         public CDataTransferDExtStd(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.DataTransferSpace, ClassGenus.ExtendedData, Species), Version))
+                base(new DMOIB(new WACPClassId(ClassFamily.DATATRANSFER, ClassGenus.ExtendedData, Species), Version))
         {
         }
         

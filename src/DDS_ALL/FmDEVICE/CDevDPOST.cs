@@ -27,12 +27,12 @@ namespace DDS_ALL.FmDEVICE{
         }
         
         public CDevDPOST(Species Species) : 
-                base(new WACPClassId(ClassFamily.DeviceSpace, ClassGenus.Data, Species), 0xC8)
+                base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Data, Species), 0xC8)
         {
         }
         
         public CDevDPOST(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.DeviceSpace, ClassGenus.Data, Species), Version))
+                base(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Data, Species), Version))
         {
         }
         

@@ -58,7 +58,7 @@ namespace DDS_ALL.FmDEVICE
         private CDevPMsgArguments(DMOIB wrap) : base(wrap) { }
 
         public CDevPMsgArguments(Species Species)
-            : base(new WACPClassId(ClassFamily._LAMARR, ClassGenus._IOMSG, Species), 104)
+            : base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Parameter, Species), 104)
         { }
 
         public static implicit operator CDevPMsgArguments(DMOIB item)
@@ -72,7 +72,7 @@ namespace DDS_ALL.FmDEVICE
         }
 
         public CDevPMsgArguments(IConvertible Species, ushort Version)
-            :base(new DMOIB(new WACPClassId(ClassFamily._LAMARR, (ClassGenus)16, Species), Version))
+            :base(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Parameter, Species), Version))
         { }
 
         public override string ObjectClassName

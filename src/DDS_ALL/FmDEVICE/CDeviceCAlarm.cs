@@ -32,12 +32,12 @@ namespace DDS_ALL.FmDEVICE
         }
 
         public CDeviceCAlarm(Species Species) :
-            base(new WACPClassId(ClassFamily.Device, ClassGenus.ConfigRW_8, Species), 200)
+            base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), 200)
         {
         }
 
         public CDeviceCAlarm(IConvertible Species, UInt16 Version) :
-            this(new DMOIB(new WACPClassId(ClassFamily.Device, ClassGenus.ConfigRW_8, Species), Version))
+            this(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), Version))
         {
         }
 

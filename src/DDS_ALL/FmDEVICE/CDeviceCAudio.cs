@@ -29,7 +29,7 @@ namespace DDS_ALL.FmDEVICE
         private CDeviceCAudio(DMOIB wrap) : base(wrap) { }
 
         public CDeviceCAudio(Species Species)
-            : base(new WACPClassId(ClassFamily._LAMARR, ClassGenus._HARDWARE, Species), 200)
+            : base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), 200)
         { }
 
         public static implicit operator CDeviceCAudio(DMOIB item)
@@ -43,7 +43,7 @@ namespace DDS_ALL.FmDEVICE
         }
 
         public CDeviceCAudio(IConvertible Species, ushort Version)
-            :base(new DMOIB(new WACPClassId(ClassFamily._LAMARR, ClassGenus._HARDWARE, Species), Version))
+            :base(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), Version))
         { }
 
         public override string ObjectClassName

@@ -35,7 +35,7 @@ namespace DDS_ALL.FmDEVICE
         private CDeviceCLCD(DMOIB wrap) : base(wrap) { }
 
         public CDeviceCLCD(Species Species)
-            : base(new WACPClassId(ClassFamily._LAMARR, ClassGenus._HARDWARE, Species), 201)
+            : base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), 201)
         { }
 
         public static implicit operator CDeviceCLCD(DMOIB item)
@@ -49,7 +49,7 @@ namespace DDS_ALL.FmDEVICE
         }
 
         public CDeviceCLCD(IConvertible Species, ushort Version)
-            :base(new DMOIB(new WACPClassId(ClassFamily._LAMARR, ClassGenus._HARDWARE, Species), Version))
+            :base(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), Version))
         { }
 
         public override string ObjectClassName

@@ -31,12 +31,12 @@ namespace DDS_ALL.FmDEVICE
         }
 
         public CDeviceCServiceMonitor(Species Species) :
-            base(new WACPClassId(ClassFamily.Device, ClassGenus.ConfigRW_8, Species), 100)
+            base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), 100)
         {
         }
 
         public CDeviceCServiceMonitor(IConvertible Species, UInt16 Version) :
-            this(new DMOIB(new WACPClassId(ClassFamily.Device, ClassGenus.ConfigRW_8, Species), Version))
+            this(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), Version))
         {
         }
 

@@ -84,7 +84,7 @@ namespace DDS_ALL.FmDEVICE
         private CDeviceCStd(DMOIB wrap) : base(wrap) { }
 
         public CDeviceCStd(Species Species)
-            : base(new WACPClassId(ClassFamily._LAMARR, ClassGenus._HARDWARE, Species), 204)
+            : base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), 204)
         { }
 
         public static implicit operator CDeviceCStd(DMOIB item)
@@ -98,7 +98,7 @@ namespace DDS_ALL.FmDEVICE
         }
 
         public CDeviceCStd(IConvertible Species, ushort Version)
-            :base(new DMOIB(new WACPClassId(ClassFamily._LAMARR, ClassGenus._HARDWARE, Species), Version))
+            :base(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), Version))
         { }
 
         public override string ObjectClassName

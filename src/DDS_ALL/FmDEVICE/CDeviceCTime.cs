@@ -21,7 +21,7 @@ namespace DDS_ALL.FmDEVICE
         private CDeviceCTime(DMOIB wrap) : base(wrap) { }
 
         public CDeviceCTime(Species Species)
-            : base(new WACPClassId(ClassFamily._LAMARR, ClassGenus._HARDWARE, Species), 200)
+            : base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), 200)
         { }
 
         public static implicit operator CDeviceCTime(DMOIB item)
@@ -35,7 +35,7 @@ namespace DDS_ALL.FmDEVICE
         }
 
         public CDeviceCTime(IConvertible Species, ushort Version)
-            :base(new DMOIB(new WACPClassId(ClassFamily._LAMARR, ClassGenus._HARDWARE, Species), Version))
+            :base(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), Version))
         { }
 
         public override string ObjectClassName

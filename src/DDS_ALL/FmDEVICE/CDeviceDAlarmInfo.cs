@@ -47,12 +47,12 @@ namespace DDS_ALL.FmDEVICE
         }
 
         public CDeviceDAlarmInfo(Species Species) :
-            base(new WACPClassId(ClassFamily.Device, ClassGenus.Telemetry_8, Species), 202)
+            base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), 202)
         {
         }
 
         public CDeviceDAlarmInfo(IConvertible Species, UInt16 Version) :
-            this(new DMOIB(new WACPClassId(ClassFamily.Device, ClassGenus.Telemetry_8, Species), Version))
+            this(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), Version))
         {
         }
 

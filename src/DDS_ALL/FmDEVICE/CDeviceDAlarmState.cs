@@ -32,12 +32,12 @@ namespace DDS_ALL.FmDEVICE
         }
 
         public CDeviceDAlarmState(Species Species) :
-            base(new WACPClassId(ClassFamily.Device, ClassGenus.Telemetry_8, Species), 201)
+            base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), 201)
         {
         }
 
         public CDeviceDAlarmState(IConvertible Species, UInt16 Version) :
-            this(new DMOIB(new WACPClassId(ClassFamily.Device, ClassGenus.Telemetry_8, Species), Version))
+            this(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), Version))
         {
         }
 

@@ -21,7 +21,7 @@ namespace DDS_ALL.FmDEVICE
         private CDeviceDExtStd(DMOIB wrap) : base(wrap) { }
 
         public CDeviceDExtStd(Species Species)
-            : base(new WACPClassId(ClassFamily._LAMARR, (ClassGenus)18, Species), 200)
+            : base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.ExtendedData, Species), 200)
         { }
 
         public static implicit operator CDeviceDExtStd(DMOIB item)
@@ -35,7 +35,7 @@ namespace DDS_ALL.FmDEVICE
         }
 
         public CDeviceDExtStd(IConvertible Species, ushort Version)
-            :base(new DMOIB(new WACPClassId(ClassFamily._LAMARR, (ClassGenus)18, Species), Version))
+            :base(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.ExtendedData, Species), Version))
         { }
 
         public override string ObjectClassName

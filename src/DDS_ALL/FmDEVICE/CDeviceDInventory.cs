@@ -34,7 +34,7 @@ namespace DDS_ALL.FmDEVICE
         private CDeviceDInventory(DMOIB wrap) : base(wrap) { }
 
         public CDeviceDInventory(Species Species)
-            : base(new WACPClassId(ClassFamily._LAMARR, 0, Species), 204)
+            : base(new WACPClassId(ClassFamily.DEVICE, 0, Species), 204)
         { }
 
         public static implicit operator CDeviceDInventory(DMOIB item)
@@ -48,7 +48,7 @@ namespace DDS_ALL.FmDEVICE
         }
 
         public CDeviceDInventory(IConvertible Species, ushort Version)
-            :base(new DMOIB(new WACPClassId(ClassFamily._LAMARR, 0, Species), Version))
+            :base(new DMOIB(new WACPClassId(ClassFamily.DEVICE, 0, Species), Version))
         { }
 
         public override string ObjectClassName

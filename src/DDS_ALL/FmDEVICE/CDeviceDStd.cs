@@ -22,12 +22,12 @@ namespace DDS_ALL.FmDEVICE{
         }
         
         public CDeviceDStd(Species Species) : 
-                base(new WACPClassId(ClassFamily.DeviceSpace, ClassGenus.Data, Species), 0x66)
+                base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Data, Species), 0x66)
         {
         }
         
         public CDeviceDStd(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.DeviceSpace, ClassGenus.Data, Species), Version))
+                base(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Data, Species), Version))
         {
         }
         

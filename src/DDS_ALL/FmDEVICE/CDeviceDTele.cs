@@ -40,12 +40,12 @@ namespace DDS_ALL.FmDEVICE
         }
 
         public CDeviceDTele(Species Species) :
-            base(new WACPClassId(ClassFamily.Device, ClassGenus.Telemetry_8, Species), 200)
+            base(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), 200)
         {
         }
 
         public CDeviceDTele(IConvertible Species, UInt16 Version) :
-            this(new DMOIB(new WACPClassId(ClassFamily.Device, ClassGenus.Telemetry_8, Species), Version))
+            this(new DMOIB(new WACPClassId(ClassFamily.DEVICE, ClassGenus.Configuration, Species), Version))
         {
         }
 

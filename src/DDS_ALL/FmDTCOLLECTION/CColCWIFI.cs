@@ -20,12 +20,12 @@ namespace DDS_ALL.FmDTCOLLECTION{
         }
         
         public CColCWIFI(Species Species) : 
-                base(new WACPClassId(ClassFamily.CollectionSpace, ClassGenus.Control, Species), 0x64)
+                base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Configuration, Species), 0x64)
         {
         }
         
         public CColCWIFI(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.CollectionSpace, ClassGenus.Control, Species), Version))
+                base(new DMOIB(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Configuration, Species), Version))
         {
         }
         

@@ -51,11 +51,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 		{
 		}
 
-		public CColDModule(CColDModule.Species Species) : base(new WACPClassId(ClassFamily.Communications, ClassGenus.Datacollection, (IConvertible)Species), 100)
+		public CColDModule(CColDModule.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
 		{
 		}
 
-		public CColDModule(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.Communications, ClassGenus.Datacollection, Species), Version))
+		public CColDModule(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), Version))
 		{
 		}
 

@@ -38,11 +38,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 		{
 		}
 
-		public CColDPatient(CColDPatient.Species Species) : base(new WACPClassId(ClassFamily.Communications, ClassGenus.Datacollection, (IConvertible)Species), 100)
+		public CColDPatient(CColDPatient.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
 		{
 		}
 
-		public CColDPatient(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.Communications, ClassGenus.Datacollection, Species), Version))
+		public CColDPatient(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), Version))
 		{
 		}
 

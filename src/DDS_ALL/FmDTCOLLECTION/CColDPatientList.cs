@@ -20,12 +20,12 @@ namespace DDS_ALL.FmDTCOLLECTION{
         }
         
         public CColDPatientList(Species Species) : 
-                base(new WACPClassId(ClassFamily.CollectionSpace, ClassGenus.Data, Species), 0x64)
+                base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), 0x64)
         {
         }
         
         public CColDPatientList(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.CollectionSpace, ClassGenus.Data, Species), Version))
+                base(new DMOIB(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), Version))
         {
         }
         

@@ -38,11 +38,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 		{
 		}
 
-		public CColDSpiro(CColDSpiro.Species Species) : base(new WACPClassId(ClassFamily.Communications, ClassGenus.Datacollection, (IConvertible)Species), 100)
+		public CColDSpiro(CColDSpiro.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
 		{
 		}
 
-		public CColDSpiro(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.Communications, ClassGenus.Datacollection, Species), Version))
+		public CColDSpiro(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), Version))
 		{
 		}
 

@@ -38,11 +38,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 		{
 		}
 
-		public CColDUser(CColDUser.Species Species) : base(new WACPClassId(ClassFamily.Communications, ClassGenus.Datacollection, (IConvertible)Species), 100)
+		public CColDUser(CColDUser.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
 		{
 		}
 
-		public CColDUser(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.Communications, ClassGenus.Datacollection, Species), Version))
+		public CColDUser(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), Version))
 		{
 		}
 

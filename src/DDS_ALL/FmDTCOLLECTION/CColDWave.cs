@@ -51,11 +51,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 		{
 		}
 
-		public CColDWave(CColDWave.Species Species) : base(new WACPClassId(ClassFamily.Communications, ClassGenus.Datacollection, (IConvertible)Species), 100)
+		public CColDWave(CColDWave.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
 		{
 		}
 
-		public CColDWave(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.Communications, ClassGenus.Datacollection, Species), Version))
+		public CColDWave(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), Version))
 		{
 		}
 

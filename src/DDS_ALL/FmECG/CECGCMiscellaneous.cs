@@ -2,12 +2,12 @@ using WelchAllyn.IO.WACP;
 
 namespace DDS_ALL.FmECG {
     /// <summary> Manages the CECGCMiscellaneous Class</summary>
-    [ClassId(ClassFamily.ECG, ClassGenus.MISCELLANEOUS, 34, 108, "CECGCMiscellaneous")]
+    [ClassId(ClassFamily.ECG, ClassGenus.Configuration, 34, 108, "CECGCMiscellaneous")]
     public class CECGCMiscellaneous : MOIB {
         public CECGCMiscellaneous() : this(Species.SpMISCELLANEOUS) { }
         private CECGCMiscellaneous( DMOIB wrap ) : base( wrap ) { }
-        public CECGCMiscellaneous( Species Species ) : base( new WACPClassId( ClassFamily.ECG, ClassGenus.MISCELLANEOUS, Species ), 108 ) { }
-        public CECGCMiscellaneous( System.IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.ECG, ClassGenus.MISCELLANEOUS, Species ), Version ) ) { }
+        public CECGCMiscellaneous( Species Species ) : base( new WACPClassId( ClassFamily.ECG, ClassGenus.Configuration, Species ), 108 ) { }
+        public CECGCMiscellaneous( System.IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.ECG, ClassGenus.Configuration, Species ), Version ) ) { }
         public static implicit operator CECGCMiscellaneous( DMOIB item ) { return item == null ? (CECGCMiscellaneous)null : new CECGCMiscellaneous( item ); }
         public static implicit operator DMOIB( CECGCMiscellaneous item ) { return item == null ? (DMOIB)null : new DMOIB( item ); }
 

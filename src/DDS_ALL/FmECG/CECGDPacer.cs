@@ -33,12 +33,12 @@ namespace DDS_ALL.FmECG
         }
 
         public CECGDPacer(Species Species) :
-            base(new WACPClassId(ClassFamily.IPR_LFECG, ClassGenus.Data_8, Species), 100)
+            base(new WACPClassId(ClassFamily.ECG, ClassGenus.Configuration, Species), 100)
         {
         }
 
         public CECGDPacer(IConvertible Species, UInt16 Version) :
-            this(new DMOIB(new WACPClassId(ClassFamily.IPR_LFECG, ClassGenus.Data_8, Species), Version))
+            this(new DMOIB(new WACPClassId(ClassFamily.ECG, ClassGenus.Configuration, Species), Version))
         {
         }
 

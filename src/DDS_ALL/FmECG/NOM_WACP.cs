@@ -10,8 +10,8 @@ namespace DDS_ALL.FmECG
         };
         public CECGDGlobalMeas() : this(Species.SpGLOBALMEASURE) { }
         private CECGDGlobalMeas(DMOIB wrap) : base(wrap) { }
-        public CECGDGlobalMeas(Species Species) : base(new WACPClassId(ClassFamily.PHYSIO, ClassGenus.Aggr, Species), (UInt16)100) { }
-        public CECGDGlobalMeas(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.PHYSIO, ClassGenus.Aggr, Species), Version)) { }
+        public CECGDGlobalMeas(Species Species) : base(new WACPClassId(ClassFamily.ECG, ClassGenus.Data, Species), (UInt16)100) { }
+        public CECGDGlobalMeas(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.ECG, ClassGenus.Data, Species), Version)) { }
         public static implicit operator CECGDGlobalMeas(DMOIB item) { return (item == null) ? null : new CECGDGlobalMeas(item); }
         public static implicit operator DMOIB(CECGDGlobalMeas item) { return (item == null) ? null : new DMOIB(item); }
         public override string ObjectClassName { get { return "CECGDGlobalMeas"; } }
@@ -132,8 +132,8 @@ namespace DDS_ALL.FmECG
         };
         public CECGDLeadMeas() : this(Species.SpLEADMEASURE) { }
         private CECGDLeadMeas(DMOIB wrap) : base(wrap) { }
-        public CECGDLeadMeas(Species Species) : base(new WACPClassId(ClassFamily.PHYSIO, ClassGenus.Aggr, Species), (UInt16)200) { }
-        public CECGDLeadMeas(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.PHYSIO, ClassGenus.Aggr, Species), Version)) { }
+        public CECGDLeadMeas(Species Species) : base(new WACPClassId(ClassFamily.ECG, ClassGenus.Data, Species), (UInt16)200) { }
+        public CECGDLeadMeas(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.ECG, ClassGenus.Data, Species), Version)) { }
         public static implicit operator CECGDLeadMeas(DMOIB item) { return (item == null) ? null : new CECGDLeadMeas(item); }
         public static implicit operator DMOIB(CECGDLeadMeas item) { return (item == null) ? null : new DMOIB(item); }
         public override string ObjectClassName { get { return "CECGDLeadMeas"; } }
@@ -373,8 +373,8 @@ namespace DDS_ALL.FmECG
 
         public CECGCRhythmReport() : this(Species.SpRHYTHMREPORT) { }
         private CECGCRhythmReport(DMOIB wrap) : base(wrap) { }
-        public CECGCRhythmReport(Species Species) : base(new WACPClassId(ClassFamily.PHYSIO, ClassGenus.ECG, Species), (UInt16)102) { }
-        public CECGCRhythmReport(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.PHYSIO, ClassGenus.ECG, Species), Version)) { }
+        public CECGCRhythmReport(Species Species) : base(new WACPClassId(ClassFamily.ECG, ClassGenus.Configuration, Species), (UInt16)102) { }
+        public CECGCRhythmReport(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.ECG, ClassGenus.Configuration, Species), Version)) { }
         public static implicit operator CECGCRhythmReport(DMOIB item) { return (item == null) ? null : new CECGCRhythmReport(item); }
         public static implicit operator DMOIB(CECGCRhythmReport item) { return (item == null) ? null : new DMOIB(item); }
         public override string ObjectClassName { get { return "CECGCRhythmReport"; } }
@@ -460,8 +460,8 @@ namespace DDS_ALL.FmECG
 
         public CECGCAutoReport() : this(Species.SpAUTOREPORT) { }
         private CECGCAutoReport(DMOIB wrap) : base(wrap) { }
-        public CECGCAutoReport(Species Species) : base(new WACPClassId(ClassFamily.PHYSIO, ClassGenus.ECG, Species), (UInt16)203) { }
-        public CECGCAutoReport(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.PHYSIO, ClassGenus.ECG, Species), Version)) { }
+        public CECGCAutoReport(Species Species) : base(new WACPClassId(ClassFamily.ECG, ClassGenus.Configuration, Species), (UInt16)203) { }
+        public CECGCAutoReport(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.ECG, ClassGenus.Configuration, Species), Version)) { }
         public static implicit operator CECGCAutoReport(DMOIB item) { return (item == null) ? null : new CECGCAutoReport(item); }
         public static implicit operator DMOIB(CECGCAutoReport item) { return (item == null) ? null : new DMOIB(item); }
         public override string ObjectClassName { get { return "CECGCAutoReport"; } }

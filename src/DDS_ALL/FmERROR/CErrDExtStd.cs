@@ -2,12 +2,12 @@ using WelchAllyn.IO.WACP;
 
 namespace DDS_ALL.FmERROR {
     /// <summary> Manages the CErrDExtStd Class</summary>
-    [ClassId(ClassFamily.ERROR, ClassGenus.EXTENDED, 0, 200, "CErrDExtStd")]
+    [ClassId(ClassFamily.ERROR, ClassGenus.ExtendedData, 0, 200, "CErrDExtStd")]
     public class CErrDExtStd : MOIB {
         public CErrDExtStd() : this(Species.SpSTANDARD) { }
         private CErrDExtStd( DMOIB wrap ) : base( wrap ) { }
-        public CErrDExtStd( Species Species ) : base( new WACPClassId( ClassFamily.ERROR, ClassGenus.EXTENDED, Species ), 200 ) { }
-        public CErrDExtStd( System.IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.ERROR, ClassGenus.EXTENDED, Species ), Version ) ) { }
+        public CErrDExtStd( Species Species ) : base( new WACPClassId( ClassFamily.ERROR, ClassGenus.ExtendedData, Species ), 200 ) { }
+        public CErrDExtStd( System.IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.ERROR, ClassGenus.ExtendedData, Species ), Version ) ) { }
         public static implicit operator CErrDExtStd( DMOIB item ) { return item == null ? (CErrDExtStd)null : new CErrDExtStd( item ); }
         public static implicit operator DMOIB( CErrDExtStd item ) { return item == null ? (DMOIB)null : new DMOIB( item ); }
 

@@ -2,12 +2,12 @@ using WelchAllyn.IO.WACP;
 
 namespace DDS_ALL.FmERROR {
     /// <summary> Manages the CErrPGetError Class</summary>
-    [ClassId(ClassFamily.ERROR, ClassGenus.GET_ERROR, 0, 100, "CErrPGetError")]
+    [ClassId(ClassFamily.ERROR, ClassGenus.Parameter, 0, 100, "CErrPGetError")]
     public class CErrPGetError : MOIB {
         public CErrPGetError() : this(Species.SpGET_ERROR) { }
         private CErrPGetError( DMOIB wrap ) : base( wrap ) { }
-        public CErrPGetError( Species Species ) : base( new WACPClassId( ClassFamily.ERROR, ClassGenus.GET_ERROR, Species ), 100 ) { }
-        public CErrPGetError( System.IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.ERROR, ClassGenus.GET_ERROR, Species ), Version ) ) { }
+        public CErrPGetError( Species Species ) : base( new WACPClassId( ClassFamily.ERROR, ClassGenus.Parameter, Species ), 100 ) { }
+        public CErrPGetError( System.IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.ERROR, ClassGenus.Parameter, Species ), Version ) ) { }
         public static implicit operator CErrPGetError( DMOIB item ) { return item == null ? (CErrPGetError)null : new CErrPGetError( item ); }
         public static implicit operator DMOIB( CErrPGetError item ) { return item == null ? (DMOIB)null : new DMOIB( item ); }
 

@@ -18,7 +18,7 @@ public class CFaxCStd : WelchAllyn.IO.WACP.MOIB
 	public CFaxCStd(Species Species):
 		base(new WelchAllyn.IO.WACP.WACPClassId(
 			(WelchAllyn.IO.WACP.ClassFamily)104,
-			(WelchAllyn.IO.WACP.ClassGenus)8, Species),
+			WelchAllyn.IO.WACP.ClassGenus.Configuration, Species),
 			(ushort)200
 		)
 	{}
@@ -27,7 +27,7 @@ public class CFaxCStd : WelchAllyn.IO.WACP.MOIB
 		base(new WelchAllyn.IO.WACP.DMOIB(
 			new WelchAllyn.IO.WACP.WACPClassId(
 				(WelchAllyn.IO.WACP.ClassFamily)104,
-				(WelchAllyn.IO.WACP.ClassGenus)8,
+				WelchAllyn.IO.WACP.ClassGenus.Configuration,
 				Species), Version))
 	{}
 

@@ -27,7 +27,7 @@ public class CFileSysDFil : WelchAllyn.IO.WACP.MOIB
 	public CFileSysDFil(Species Species):
 		base(new WelchAllyn.IO.WACP.WACPClassId(
 			(WelchAllyn.IO.WACP.ClassFamily)112,
-			(WelchAllyn.IO.WACP.ClassGenus)0, Species),
+			WelchAllyn.IO.WACP.ClassGenus.Data, Species),
 			(ushort)200
 		)
 	{}
@@ -36,7 +36,7 @@ public class CFileSysDFil : WelchAllyn.IO.WACP.MOIB
 		base(new WelchAllyn.IO.WACP.DMOIB(
 			new WelchAllyn.IO.WACP.WACPClassId(
 				(WelchAllyn.IO.WACP.ClassFamily)112,
-				(WelchAllyn.IO.WACP.ClassGenus)0,
+				WelchAllyn.IO.WACP.ClassGenus.Data,
 				Species), Version))
 	{}
 
@@ -108,7 +108,7 @@ public class CFileSysDFileDesc : WelchAllyn.IO.WACP.MOIB
 	public CFileSysDFileDesc(Species Species):
 		base(new WelchAllyn.IO.WACP.WACPClassId(
 			(WelchAllyn.IO.WACP.ClassFamily)112,
-			(WelchAllyn.IO.WACP.ClassGenus)0, Species),
+			WelchAllyn.IO.WACP.ClassGenus.Data, Species),
 			(ushort)202
 		)
 	{}
@@ -117,7 +117,7 @@ public class CFileSysDFileDesc : WelchAllyn.IO.WACP.MOIB
 		base(new WelchAllyn.IO.WACP.DMOIB(
 			new WelchAllyn.IO.WACP.WACPClassId(
 				(WelchAllyn.IO.WACP.ClassFamily)112,
-				(WelchAllyn.IO.WACP.ClassGenus)0,
+				WelchAllyn.IO.WACP.ClassGenus.Data,
 				Species), Version))
 	{}
 
@@ -186,7 +186,7 @@ public class CFileSysDExtStd : WelchAllyn.IO.WACP.MOIB
 	public CFileSysDExtStd(Species Species):
 		base(new WelchAllyn.IO.WACP.WACPClassId(
 			(WelchAllyn.IO.WACP.ClassFamily)112,
-			(WelchAllyn.IO.WACP.ClassGenus)18, Species),
+			WelchAllyn.IO.WACP.ClassGenus.ExtendedData, Species),
 			(ushort)200
 		)
 	{}
@@ -195,7 +195,7 @@ public class CFileSysDExtStd : WelchAllyn.IO.WACP.MOIB
 		base(new WelchAllyn.IO.WACP.DMOIB(
 			new WelchAllyn.IO.WACP.WACPClassId(
 				(WelchAllyn.IO.WACP.ClassFamily)112,
-				(WelchAllyn.IO.WACP.ClassGenus)18,
+				WelchAllyn.IO.WACP.ClassGenus.ExtendedData,
 				Species), Version))
 	{}
 
@@ -239,7 +239,7 @@ public class CFileSysPSelector : WelchAllyn.IO.WACP.MOIB
 	public CFileSysPSelector(Species Species):
 		base(new WelchAllyn.IO.WACP.WACPClassId(
 			(WelchAllyn.IO.WACP.ClassFamily)112,
-			(WelchAllyn.IO.WACP.ClassGenus)16, Species),
+			WelchAllyn.IO.WACP.ClassGenus.Parameter, Species),
 			(ushort)200
 		)
 	{}
@@ -248,7 +248,7 @@ public class CFileSysPSelector : WelchAllyn.IO.WACP.MOIB
 		base(new WelchAllyn.IO.WACP.DMOIB(
 			new WelchAllyn.IO.WACP.WACPClassId(
 				(WelchAllyn.IO.WACP.ClassFamily)112,
-				(WelchAllyn.IO.WACP.ClassGenus)16,
+				WelchAllyn.IO.WACP.ClassGenus.Parameter,
 				Species), Version))
 	{}
 

@@ -18,7 +18,7 @@ public class CFlashDChunk : WelchAllyn.IO.WACP.MOIB
 	public CFlashDChunk(Species Species):
 		base(new WelchAllyn.IO.WACP.WACPClassId(
 			(WelchAllyn.IO.WACP.ClassFamily)94,
-			(WelchAllyn.IO.WACP.ClassGenus)0, Species),
+			WelchAllyn.IO.WACP.ClassGenus.Data, Species),
 			(ushort)200
 		)
 	{}
@@ -27,7 +27,7 @@ public class CFlashDChunk : WelchAllyn.IO.WACP.MOIB
 		base(new WelchAllyn.IO.WACP.DMOIB(
 			new WelchAllyn.IO.WACP.WACPClassId(
 				(WelchAllyn.IO.WACP.ClassFamily)94,
-				(WelchAllyn.IO.WACP.ClassGenus)0,
+				WelchAllyn.IO.WACP.ClassGenus.Data,
 				Species), Version))
 	{}
 
@@ -89,7 +89,7 @@ public class CFlashPMsgArg : WelchAllyn.IO.WACP.MOIB
 	public CFlashPMsgArg(Species Species):
 		base(new WelchAllyn.IO.WACP.WACPClassId(
 			(WelchAllyn.IO.WACP.ClassFamily)94,
-			(WelchAllyn.IO.WACP.ClassGenus)16, Species),
+			WelchAllyn.IO.WACP.ClassGenus.Parameter, Species),
 			(ushort)200
 		)
 	{}
@@ -98,7 +98,7 @@ public class CFlashPMsgArg : WelchAllyn.IO.WACP.MOIB
 		base(new WelchAllyn.IO.WACP.DMOIB(
 			new WelchAllyn.IO.WACP.WACPClassId(
 				(WelchAllyn.IO.WACP.ClassFamily)94,
-				(WelchAllyn.IO.WACP.ClassGenus)16,
+				WelchAllyn.IO.WACP.ClassGenus.Parameter,
 				Species), Version))
 	{}
 

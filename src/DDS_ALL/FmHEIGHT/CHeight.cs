@@ -53,7 +53,7 @@ public class CHeightDStd : WelchAllyn.IO.WACP.MOIB
 	public CHeightDStd(Species Species):
 		base(new WelchAllyn.IO.WACP.WACPClassId(
 			(WelchAllyn.IO.WACP.ClassFamily)26,
-			(WelchAllyn.IO.WACP.ClassGenus)0, Species),
+			WelchAllyn.IO.WACP.ClassGenus.Data, Species),
 			(ushort)104
 		)
 	{}
@@ -62,7 +62,7 @@ public class CHeightDStd : WelchAllyn.IO.WACP.MOIB
 		base(new WelchAllyn.IO.WACP.DMOIB(
 			new WelchAllyn.IO.WACP.WACPClassId(
 				(WelchAllyn.IO.WACP.ClassFamily)26,
-				(WelchAllyn.IO.WACP.ClassGenus)0,
+				WelchAllyn.IO.WACP.ClassGenus.Data,
 				Species), Version))
 	{}
 
@@ -153,7 +153,7 @@ public class CHeightCStd : WelchAllyn.IO.WACP.MOIB
 	public CHeightCStd(Species Species):
 		base(new WelchAllyn.IO.WACP.WACPClassId(
 			(WelchAllyn.IO.WACP.ClassFamily)26,
-			(WelchAllyn.IO.WACP.ClassGenus)8, Species),
+			WelchAllyn.IO.WACP.ClassGenus.Configuration, Species),
 			(ushort)104
 		)
 	{}
@@ -162,7 +162,7 @@ public class CHeightCStd : WelchAllyn.IO.WACP.MOIB
 		base(new WelchAllyn.IO.WACP.DMOIB(
 			new WelchAllyn.IO.WACP.WACPClassId(
 				(WelchAllyn.IO.WACP.ClassFamily)26,
-				(WelchAllyn.IO.WACP.ClassGenus)8,
+				WelchAllyn.IO.WACP.ClassGenus.Configuration,
 				Species), Version))
 	{}
 

@@ -34,7 +34,7 @@ namespace DDS_ALL.FmHIM
         /// </summary>
         /// <param name="Species">...</param>
         // ------------------------------------------------------------------------------------
-        public CHIMCStd(Species Species) : base(new WACPClassId(ClassFamily.HelpInfoMessage, ClassGenus.Capability, Species), 203) { }
+        public CHIMCStd(Species Species) : base(new WACPClassId(ClassFamily.HIM, ClassGenus.Configuration, Species), 203) { }
 
         // ------------------------------------------------------------------------------------
         /// <summary>
@@ -45,7 +45,7 @@ namespace DDS_ALL.FmHIM
         /// <param name="Species">...</param>
         /// <param name="Version">a specific Version number</param>
         // ------------------------------------------------------------------------------------
-        public CHIMCStd(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HelpInfoMessage, ClassGenus.Capability, Species), Version)) { }
+        public CHIMCStd(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HIM, ClassGenus.Configuration, Species), Version)) { }
 
         // ====================================================================================
         #region Auto Generated Block -- do not manually edit

@@ -33,7 +33,7 @@ namespace DDS_ALL.FmHIM
         /// </summary>
         /// <param name="Species">...</param>
         // ------------------------------------------------------------------------------------
-        public CHIMDResponse(Species Species) : base(new WACPClassId(ClassFamily.HelpInfoMessage, ClassGenus.DynamicData, Species), 201) { }
+        public CHIMDResponse(Species Species) : base(new WACPClassId(ClassFamily.HIM, ClassGenus.Data, Species), 201) { }
 
         // ------------------------------------------------------------------------------------
         /// <summary>
@@ -44,7 +44,7 @@ namespace DDS_ALL.FmHIM
         /// <param name="Species">...</param>
         /// <param name="Version">a specific Version number</param>
         // ------------------------------------------------------------------------------------
-        public CHIMDResponse(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HelpInfoMessage, ClassGenus.DynamicData, Species), Version)) { }
+        public CHIMDResponse(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HIM, ClassGenus.Data, Species), Version)) { }
 
         // ====================================================================================
         #region Auto Generated Block -- do not manually edit

@@ -32,7 +32,7 @@ namespace DDS_ALL.FmHIM
         /// </summary>
         /// <param name="Species">...</param>
         // ------------------------------------------------------------------------------------
-        public CHIMDStd(Species Species) : base(new WACPClassId(ClassFamily.HelpInfoMessage, ClassGenus.DynamicData, Species), 201) { }
+        public CHIMDStd(Species Species) : base(new WACPClassId(ClassFamily.HIM, ClassGenus.Data, Species), 201) { }
 
         // ------------------------------------------------------------------------------------
         /// <summary>
@@ -43,7 +43,7 @@ namespace DDS_ALL.FmHIM
         /// <param name="Species">...</param>
         /// <param name="Version">a specific Version number</param>
         // ------------------------------------------------------------------------------------
-        public CHIMDStd(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HelpInfoMessage, ClassGenus.DynamicData, Species), Version)) { }
+        public CHIMDStd(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HIM, ClassGenus.Data, Species), Version)) { }
 
         // ====================================================================================
         #region Auto Generated Block -- do not manually edit

@@ -34,7 +34,7 @@ namespace DDS_ALL.FmHIM
         /// </summary>
         /// <param name="Species">...</param>
         // ------------------------------------------------------------------------------------
-        public CHIMPSelector(Species Species) : base(new WACPClassId(ClassFamily.HelpInfoMessage, ClassGenus.ObjectParameterSelector, Species), 201) { }
+        public CHIMPSelector(Species Species) : base(new WACPClassId(ClassFamily.HIM, ClassGenus.Parameter, Species), 201) { }
 
         // ------------------------------------------------------------------------------------
         /// <summary>
@@ -45,7 +45,7 @@ namespace DDS_ALL.FmHIM
         /// <param name="Species">...</param>
         /// <param name="Version">a specific Version number</param>
         // ------------------------------------------------------------------------------------
-        public CHIMPSelector(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HelpInfoMessage, ClassGenus.ObjectParameterSelector, Species), Version)) { }
+        public CHIMPSelector(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HIM, ClassGenus.Parameter, Species), Version)) { }
 
         // ====================================================================================
         #region Auto Generated Block -- do not manually edit

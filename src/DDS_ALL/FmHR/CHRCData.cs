@@ -34,7 +34,7 @@ namespace DDS_ALL.FmHR
         /// </summary>
         /// <param name="Species">...</param>
         // ------------------------------------------------------------------------------------
-        public CHRCData(Species Species) : base(new WACPClassId(ClassFamily.HeartRate, ClassGenus.Capability, Species), 200) { }
+        public CHRCData(Species Species) : base(new WACPClassId(ClassFamily.HR, ClassGenus.Configuration, Species), 200) { }
 
         // ------------------------------------------------------------------------------------
         /// <summary>
@@ -45,7 +45,7 @@ namespace DDS_ALL.FmHR
         /// <param name="Species">...</param>
         /// <param name="Version">a specific Version number</param>
         // ------------------------------------------------------------------------------------
-        public CHRCData(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HeartRate, ClassGenus.Capability, Species), Version)) { }
+        public CHRCData(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HR, ClassGenus.Configuration, Species), Version)) { }
 
         // ====================================================================================
         #region Auto Generated Block -- do not manually edit

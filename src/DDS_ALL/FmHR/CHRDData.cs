@@ -34,7 +34,7 @@ namespace DDS_ALL.FmHR
         /// </summary>
         /// <param name="Species">...</param>
         // ------------------------------------------------------------------------------------
-        public CHRDData(Species Species) : base(new WACPClassId(ClassFamily.HeartRate, ClassGenus.DynamicData, Species), 200) { }
+        public CHRDData(Species Species) : base(new WACPClassId(ClassFamily.HR, ClassGenus.Data, Species), 200) { }
 
         // ------------------------------------------------------------------------------------
         /// <summary>
@@ -45,7 +45,7 @@ namespace DDS_ALL.FmHR
         /// <param name="Species">...</param>
         /// <param name="Version">a specific Version number</param>
         // ------------------------------------------------------------------------------------
-        public CHRDData(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HeartRate, ClassGenus.DynamicData, Species), Version)) { }
+        public CHRDData(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HR, ClassGenus.Data, Species), Version)) { }
 
         // ====================================================================================
         #region Auto Generated Block -- do not manually edit

@@ -34,7 +34,7 @@ namespace DDS_ALL.FmHR
         /// </summary>
         /// <param name="Species">...</param>
         // ------------------------------------------------------------------------------------
-        public CHRPSelector(Species Species) : base(new WACPClassId(ClassFamily.HeartRate, ClassGenus.ObjectParameterSelector, Species), 200) { }
+        public CHRPSelector(Species Species) : base(new WACPClassId(ClassFamily.HR, ClassGenus.Parameter, Species), 200) { }
 
         // ------------------------------------------------------------------------------------
         /// <summary>
@@ -45,7 +45,7 @@ namespace DDS_ALL.FmHR
         /// <param name="Species">...</param>
         /// <param name="Version">a specific Version number</param>
         // ------------------------------------------------------------------------------------
-        public CHRPSelector(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HeartRate, ClassGenus.ObjectParameterSelector, Species), Version)) { }
+        public CHRPSelector(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.HR, ClassGenus.Parameter, Species), Version)) { }
 
         // ====================================================================================
         #region Auto Generated Block -- do not manually edit

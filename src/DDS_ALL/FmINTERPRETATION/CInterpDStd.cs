@@ -34,7 +34,7 @@ namespace DDS_ALL.FmINTERPRETATION
         /// </summary>
         /// <param name="Species">...</param>
         // ------------------------------------------------------------------------------------
-        public CInterpDStd(Species Species) : base(new WACPClassId(ClassFamily.Interpretation, ClassGenus.DynamicData, Species), 200) { }
+        public CInterpDStd(Species Species) : base(new WACPClassId(ClassFamily.INTERPRETATION, ClassGenus.Data, Species), 200) { }
 
         // ------------------------------------------------------------------------------------
         /// <summary>
@@ -45,7 +45,7 @@ namespace DDS_ALL.FmINTERPRETATION
         /// <param name="Species">...</param>
         /// <param name="Version">a specific Version number</param>
         // ------------------------------------------------------------------------------------
-        public CInterpDStd(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.Interpretation, ClassGenus.DynamicData, Species), Version)) { }
+        public CInterpDStd(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.INTERPRETATION, ClassGenus.Data, Species), Version)) { }
 
         // ====================================================================================
         #region Auto Generated Block -- do not manually edit

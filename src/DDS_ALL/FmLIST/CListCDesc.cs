@@ -35,7 +35,7 @@ namespace DDS_ALL.FmLIST
         /// </summary>
         /// <param name="Species">...</param>
         // ------------------------------------------------------------------------------------
-        public CListCDesc(Species Species) : base(new WACPClassId(ClassFamily.List, ClassGenus.Capability, Species), 200) { }
+        public CListCDesc(Species Species) : base(new WACPClassId(ClassFamily.LIST, ClassGenus.Configuration, Species), 200) { }
 
         // ------------------------------------------------------------------------------------
         /// <summary>
@@ -46,7 +46,7 @@ namespace DDS_ALL.FmLIST
         /// <param name="Species">...</param>
         /// <param name="Version">a specific Version number</param>
         // ------------------------------------------------------------------------------------
-        public CListCDesc(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.List, ClassGenus.Capability, Species), Version)) { }
+        public CListCDesc(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.LIST, ClassGenus.Configuration, Species), Version)) { }
 
         // ====================================================================================
         #region Auto Generated Block -- do not manually edit

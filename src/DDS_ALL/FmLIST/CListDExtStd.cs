@@ -36,7 +36,7 @@ namespace DDS_ALL.FmLIST
         /// </summary>
         /// <param name="Species">...</param>
         // ------------------------------------------------------------------------------------
-        public CListDExtStd(Species Species) : base(new WACPClassId(ClassFamily.List, ClassGenus.CommandExtension, Species), 200) { }
+        public CListDExtStd(Species Species) : base(new WACPClassId(ClassFamily.LIST, ClassGenus.ExtendedData, Species), 200) { }
 
         // ------------------------------------------------------------------------------------
         /// <summary>
@@ -47,7 +47,7 @@ namespace DDS_ALL.FmLIST
         /// <param name="Species">...</param>
         /// <param name="Version">a specific Version number</param>
         // ------------------------------------------------------------------------------------
-        public CListDExtStd(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.List, ClassGenus.CommandExtension, Species), Version)) { }
+        public CListDExtStd(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.LIST, ClassGenus.ExtendedData, Species), Version)) { }
 
         // ====================================================================================
         #region Auto Generated Block -- do not manually edit

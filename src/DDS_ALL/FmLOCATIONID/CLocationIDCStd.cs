@@ -35,7 +35,7 @@ namespace DDS_ALL.FmLOCATIONID
         /// </summary>
         /// <param name="Species">...</param>
         // ------------------------------------------------------------------------------------
-        public CLocationIDCStd(Species Species) : base(new WACPClassId(ClassFamily.LocationIDString, ClassGenus.Capability, Species), 201) { }
+        public CLocationIDCStd(Species Species) : base(new WACPClassId(ClassFamily.LOCATIONID, ClassGenus.Configuration, Species), 201) { }
 
         // ------------------------------------------------------------------------------------
         /// <summary>
@@ -46,7 +46,7 @@ namespace DDS_ALL.FmLOCATIONID
         /// <param name="Species">...</param>
         /// <param name="Version">a specific Version number</param>
         // ------------------------------------------------------------------------------------
-        public CLocationIDCStd(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.LocationIDString, ClassGenus.Capability, Species), Version)) { }
+        public CLocationIDCStd(IConvertible Species, UInt16 Version) : base(new DMOIB(new WACPClassId(ClassFamily.LOCATIONID, ClassGenus.Configuration, Species), Version)) { }
 
         // ====================================================================================
         #region Auto Generated Block -- do not manually edit

@@ -53,7 +53,7 @@ public class CModemCStd : MOIB
 	/// </summary>
 	/// <param name="Species"><see cref="DDS_ALL.FmMODEM.CModemCStd"/> - C# Species for CModemCStd</param>
 	public CModemCStd(Species Species)
-		: base(new WACPClassId(ClassFamily.Modem, ClassGenus.Character, Species), 100)
+		: base(new WACPClassId(ClassFamily.MODEM, ClassGenus.Configuration, Species), 100)
 		{ }
 
 
@@ -63,7 +63,7 @@ public class CModemCStd : MOIB
 	/// <param name="Species"><see cref="DDS_ALL.FmMODEM.CModemCStd"/> - C# Species for CModemCStd</param>
 	/// <param name="Version"><see cref="DDS_ALL.FmMODEM.CModemCStd"/> - Version for this class instance</param>
 	public CModemCStd(IConvertible Species, ushort Version)
-		: base(new DMOIB(new WACPClassId(ClassFamily.Modem, ClassGenus.Character, Species), Version))
+		: base(new DMOIB(new WACPClassId(ClassFamily.MODEM, ClassGenus.Configuration, Species), Version))
 		{ }
 
 	/// <summary>

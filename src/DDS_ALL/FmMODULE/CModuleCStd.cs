@@ -208,7 +208,7 @@ public class CModuleCStd : MOIB
 	/// </summary>
 	/// <param name="Species"><see cref="DDS_ALL.FmMODULE.CModuleCStd"/> - C# Species for CModuleCStd</param>
 	public CModuleCStd(Species Species)
-		: base(new WACPClassId(ClassFamily.Module, ClassGenus.Character, Species), 103)
+		: base(new WACPClassId(ClassFamily.MODULE, ClassGenus.Configuration, Species), 103)
 		{ }
 
 
@@ -218,7 +218,7 @@ public class CModuleCStd : MOIB
 	/// <param name="Species"><see cref="DDS_ALL.FmMODULE.CModuleCStd"/> - C# Species for CModuleCStd</param>
 	/// <param name="Version"><see cref="DDS_ALL.FmMODULE.CModuleCStd"/> - Version for this class instance</param>
 	public CModuleCStd(IConvertible Species, ushort Version)
-		: base(new DMOIB(new WACPClassId(ClassFamily.Module, ClassGenus.Character, Species), Version))
+		: base(new DMOIB(new WACPClassId(ClassFamily.MODULE, ClassGenus.Configuration, Species), Version))
 		{ }
 
 	/// <summary>

@@ -53,7 +53,7 @@ public class CModuleDExtStd : MOIB
 	/// </summary>
 	/// <param name="Species"><see cref="DDS_ALL.FmMODULE.CModuleDExtStd"/> - C# Species for CModuleDExtStd</param>
 	public CModuleDExtStd(Species Species)
-		: base(new WACPClassId(ClassFamily.Module, ClassGenus.Extension, Species), 200)
+		: base(new WACPClassId(ClassFamily.MODULE, ClassGenus.ExtendedData, Species), 200)
 		{ }
 
 
@@ -63,7 +63,7 @@ public class CModuleDExtStd : MOIB
 	/// <param name="Species"><see cref="DDS_ALL.FmMODULE.CModuleDExtStd"/> - C# Species for CModuleDExtStd</param>
 	/// <param name="Version"><see cref="DDS_ALL.FmMODULE.CModuleDExtStd"/> - Version for this class instance</param>
 	public CModuleDExtStd(IConvertible Species, ushort Version)
-		: base(new DMOIB(new WACPClassId(ClassFamily.Module, ClassGenus.Extension, Species), Version))
+		: base(new DMOIB(new WACPClassId(ClassFamily.MODULE, ClassGenus.ExtendedData, Species), Version))
 		{ }
 
 	/// <summary>

@@ -208,7 +208,7 @@ public class CModuleDStd : MOIB
 	/// </summary>
 	/// <param name="Species"><see cref="DDS_ALL.FmMODULE.CModuleDStd"/> - C# Species for CModuleDStd</param>
 	public CModuleDStd(Species Species)
-		: base(new WACPClassId(ClassFamily.Module, ClassGenus.Discrete, Species), 107)
+		: base(new WACPClassId(ClassFamily.MODULE, ClassGenus.Data, Species), 107)
 		{ }
 
 
@@ -218,7 +218,7 @@ public class CModuleDStd : MOIB
 	/// <param name="Species"><see cref="DDS_ALL.FmMODULE.CModuleDStd"/> - C# Species for CModuleDStd</param>
 	/// <param name="Version"><see cref="DDS_ALL.FmMODULE.CModuleDStd"/> - Version for this class instance</param>
 	public CModuleDStd(IConvertible Species, ushort Version)
-		: base(new DMOIB(new WACPClassId(ClassFamily.Module, ClassGenus.Discrete, Species), Version))
+		: base(new DMOIB(new WACPClassId(ClassFamily.MODULE, ClassGenus.Data, Species), Version))
 		{ }
 
 	/// <summary>

@@ -44,7 +44,7 @@ public class CModulePSelector : MOIB
 	/// </summary>
 	/// <param name="Species"><see cref="DDS_ALL.FmMODULE.CModulePSelector"/> - C# Species for CModulePSelector</param>
 	public CModulePSelector(Species Species)
-		: base(new WACPClassId(ClassFamily.Module, ClassGenus.Numeric, Species), 100)
+		: base(new WACPClassId(ClassFamily.MODULE, ClassGenus.Parameter, Species), 100)
 		{ }
 
 
@@ -54,7 +54,7 @@ public class CModulePSelector : MOIB
 	/// <param name="Species"><see cref="DDS_ALL.FmMODULE.CModulePSelector"/> - C# Species for CModulePSelector</param>
 	/// <param name="Version"><see cref="DDS_ALL.FmMODULE.CModulePSelector"/> - Version for this class instance</param>
 	public CModulePSelector(IConvertible Species, ushort Version)
-		: base(new DMOIB(new WACPClassId(ClassFamily.Module, ClassGenus.Numeric, Species), Version))
+		: base(new DMOIB(new WACPClassId(ClassFamily.MODULE, ClassGenus.Parameter, Species), Version))
 		{ }
 
 	/// <summary>

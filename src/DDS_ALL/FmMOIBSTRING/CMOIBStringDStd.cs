@@ -44,7 +44,7 @@ public class CMOIBStringDStd : MOIB
 	/// </summary>
 	/// <param name="Species"><see cref="DDS_ALL.FmMOIBSTRING.CMOIBStringDStd"/> - C# Species for CMOIBStringDStd</param>
 	public CMOIBStringDStd(Species Species)
-		: base(new WACPClassId(ClassFamily.MOIBString, ClassGenus.Discrete, Species), 100)
+		: base(new WACPClassId(ClassFamily.MOIBSTRING, ClassGenus.Data, Species), 100)
 		{ }
 
 
@@ -54,7 +54,7 @@ public class CMOIBStringDStd : MOIB
 	/// <param name="Species"><see cref="DDS_ALL.FmMOIBSTRING.CMOIBStringDStd"/> - C# Species for CMOIBStringDStd</param>
 	/// <param name="Version"><see cref="DDS_ALL.FmMOIBSTRING.CMOIBStringDStd"/> - Version for this class instance</param>
 	public CMOIBStringDStd(IConvertible Species, ushort Version)
-		: base(new DMOIB(new WACPClassId(ClassFamily.MOIBString, ClassGenus.Discrete, Species), Version))
+		: base(new DMOIB(new WACPClassId(ClassFamily.MOIBSTRING, ClassGenus.Data, Species), Version))
 		{ }
 
 	/// <summary>

@@ -44,7 +44,7 @@ public class CMOIBStringDWide : MOIB
 	/// </summary>
 	/// <param name="Species"><see cref="DDS_ALL.FmMOIBSTRING.CMOIBStringDWide"/> - C# Species for CMOIBStringDWide</param>
 	public CMOIBStringDWide(Species Species)
-		: base(new WACPClassId(ClassFamily.MOIBString, ClassGenus.Discrete, Species), 200)
+		: base(new WACPClassId(ClassFamily.MOIBSTRING, ClassGenus.Data, Species), 200)
 		{ }
 
 
@@ -54,7 +54,7 @@ public class CMOIBStringDWide : MOIB
 	/// <param name="Species"><see cref="DDS_ALL.FmMOIBSTRING.CMOIBStringDWide"/> - C# Species for CMOIBStringDWide</param>
 	/// <param name="Version"><see cref="DDS_ALL.FmMOIBSTRING.CMOIBStringDWide"/> - Version for this class instance</param>
 	public CMOIBStringDWide(IConvertible Species, ushort Version)
-		: base(new DMOIB(new WACPClassId(ClassFamily.MOIBString, ClassGenus.Discrete, Species), Version))
+		: base(new DMOIB(new WACPClassId(ClassFamily.MOIBSTRING, ClassGenus.Data, Species), Version))
 		{ }
 
 	/// <summary>

@@ -56,7 +56,7 @@ public class CNetworkCAdapter : MOIB
 	/// </summary>
 	/// <param name="Species"><see cref="DDS_ALL.FmNETWORK.CNetworkCAdapter"/> - C# Species for CNetworkCAdapter</param>
 	public CNetworkCAdapter(Species Species)
-		: base(new WACPClassId(ClassFamily.Network, ClassGenus.Character, Species), 200)
+		: base(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Configuration, Species), 200)
 		{ }
 
 
@@ -66,7 +66,7 @@ public class CNetworkCAdapter : MOIB
 	/// <param name="Species"><see cref="DDS_ALL.FmNETWORK.CNetworkCAdapter"/> - C# Species for CNetworkCAdapter</param>
 	/// <param name="Version"><see cref="DDS_ALL.FmNETWORK.CNetworkCAdapter"/> - Version for this class instance</param>
 	public CNetworkCAdapter(IConvertible Species, ushort Version)
-		: base(new DMOIB(new WACPClassId(ClassFamily.Network, ClassGenus.Character, Species), Version))
+		: base(new DMOIB(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Configuration, Species), Version))
 		{ }
 
 	/// <summary>

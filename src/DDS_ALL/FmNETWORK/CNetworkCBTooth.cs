@@ -64,12 +64,12 @@ namespace DDS_ALL.FmNETWORK
         }
 
         public CNetworkCBTooth(Species Species)
-            : base(new WACPClassId(ClassFamily.Networking, (ClassGenus) 8, Species), 201)
+            : base(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Configuration, Species), 201)
         {
         }
 
         public CNetworkCBTooth(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.Networking, (ClassGenus) 8, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Configuration, Species), Version))
         {
         }
 

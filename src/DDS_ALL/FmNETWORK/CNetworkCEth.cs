@@ -58,7 +58,7 @@ public class CNetworkCEth : MOIB
 	/// </summary>
 	/// <param name="Species"><see cref="DDS_ALL.FmNETWORK.CNetworkCEth"/> - C# Species for CNetworkCEth</param>
 	public CNetworkCEth(Species Species)
-		: base(new WACPClassId(ClassFamily.Network, ClassGenus.Character, Species), 201)
+		: base(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Configuration, Species), 201)
 		{ }
 
 
@@ -68,7 +68,7 @@ public class CNetworkCEth : MOIB
 	/// <param name="Species"><see cref="DDS_ALL.FmNETWORK.CNetworkCEth"/> - C# Species for CNetworkCEth</param>
 	/// <param name="Version"><see cref="DDS_ALL.FmNETWORK.CNetworkCEth"/> - Version for this class instance</param>
 	public CNetworkCEth(IConvertible Species, ushort Version)
-		: base(new DMOIB(new WACPClassId(ClassFamily.Network, ClassGenus.Character, Species), Version))
+		: base(new DMOIB(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Configuration, Species), Version))
 		{ }
 
 	/// <summary>

@@ -44,7 +44,7 @@ public class CNetworkCLocID : MOIB
 	/// </summary>
 	/// <param name="Species"><see cref="DDS_ALL.FmNETWORK.CNetworkCLocID"/> - C# Species for CNetworkCLocID</param>
 	public CNetworkCLocID(Species Species)
-		: base(new WACPClassId(ClassFamily.Network, ClassGenus.Character, Species), 100)
+		: base(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Configuration, Species), 100)
 		{ }
 
 
@@ -54,7 +54,7 @@ public class CNetworkCLocID : MOIB
 	/// <param name="Species"><see cref="DDS_ALL.FmNETWORK.CNetworkCLocID"/> - C# Species for CNetworkCLocID</param>
 	/// <param name="Version"><see cref="DDS_ALL.FmNETWORK.CNetworkCLocID"/> - Version for this class instance</param>
 	public CNetworkCLocID(IConvertible Species, ushort Version)
-		: base(new DMOIB(new WACPClassId(ClassFamily.Network, ClassGenus.Character, Species), Version))
+		: base(new DMOIB(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Configuration, Species), Version))
 		{ }
 
 	/// <summary>

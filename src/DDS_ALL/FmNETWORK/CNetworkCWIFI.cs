@@ -106,12 +106,12 @@ namespace DDS_ALL.FmNETWORK
         }
 
         public CNetworkCWIFI(Species Species)
-            : base(new WACPClassId(ClassFamily.Networking, (ClassGenus) 8, Species), 200)
+            : base(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Configuration, Species), 200)
         {
         }
 
         public CNetworkCWIFI(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.Networking, (ClassGenus) 8, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Configuration, Species), Version))
         {
         }
 

@@ -22,13 +22,13 @@ namespace DDS_ALL.FmNETWORK
         }
 
         public CNetworkDExtStd(Species Species)
-            : base(new WACPClassId(ClassFamily.Networking, ClassGenus.ExternalStandard, Species), 200)
+            : base(new WACPClassId(ClassFamily.NETWORK, ClassGenus.ExtendedData, Species), 200)
         {
         }
 
         public CNetworkDExtStd(System.IConvertible Species, ushort Version)
             : base(
-                new DMOIB(new WACPClassId(ClassFamily.Networking, ClassGenus.ExternalStandard, Species), Version))
+                new DMOIB(new WACPClassId(ClassFamily.NETWORK, ClassGenus.ExtendedData, Species), Version))
         {
         }
 

@@ -32,12 +32,12 @@ namespace DDS_ALL.FmNETWORK
         }
 
         public CNetworkDWirelessStatus(Species Species)
-            : base(new WACPClassId(ClassFamily.Networking, ClassGenus.Type_0, Species), 200)
+            : base(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Data, Species), 200)
         {
         }
 
         public CNetworkDWirelessStatus(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.Networking, ClassGenus.Type_0, Species),
+            : base(new DMOIB(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Data, Species),
                 Version))
         {
         }

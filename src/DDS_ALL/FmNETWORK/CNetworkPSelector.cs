@@ -22,12 +22,12 @@ namespace DDS_ALL.FmNETWORK
         }
 
         public CNetworkPSelector(Species Species)
-            : base(new WACPClassId(ClassFamily.Networking, ClassGenus.Selector, Species), 100)
+            : base(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Parameter, Species), 100)
         {
         }
 
         public CNetworkPSelector(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.Networking, ClassGenus.Selector, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NETWORK, ClassGenus.Parameter, Species), Version))
         {
         }
 

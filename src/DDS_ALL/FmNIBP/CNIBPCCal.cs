@@ -25,14 +25,14 @@ namespace DDS_ALL.FmNIBP
 
         /// <param name="Species"></param>
         public CNIBPCCal(Species Species)
-            : base(new WACPClassId(ClassFamily.cfNIBP, ClassGenus.cgCONFIG, Species), 100)
+            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Configuration, Species), 100)
         {
         }
 
         /// <param name="Species"></param>
         /// <param name="Version"></param>
         public CNIBPCCal(IConvertible Species, UInt16 Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.cfNIBP, ClassGenus.cgCONFIG, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Configuration, Species), Version))
         {
         }
 

@@ -43,14 +43,14 @@ namespace DDS_ALL.FmNIBP
 
         /// <param name="Species"></param>
         public CNIBPCData(Species Species)
-            : base(new WACPClassId(ClassFamily.cfNIBP, ClassGenus.cgCONFIG, Species), 200)
+            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Configuration, Species), 200)
         {
         }
 
         /// <param name="Species"></param>
         /// <param name="Version"></param>
         public CNIBPCData(IConvertible Species, UInt16 Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.cfNIBP, ClassGenus.cgCONFIG, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Configuration, Species), Version))
         {
         }
 

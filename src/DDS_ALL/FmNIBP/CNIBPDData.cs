@@ -60,14 +60,14 @@ namespace DDS_ALL.FmNIBP
 
         /// <param name="Species"></param>
         public CNIBPDData(Species Species)
-            : base(new WACPClassId(ClassFamily.cfNIBP, ClassGenus.cgDYNAMIC, Species), 200)
+            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, Species), 200)
         {
         }
 
         /// <param name="Species"></param>
         /// <param name="Version"></param>
         public CNIBPDData(IConvertible Species, UInt16 Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.cfNIBP, ClassGenus.cgDYNAMIC, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, Species), Version))
         {
         }
 

@@ -28,14 +28,14 @@ namespace DDS_ALL.FmNIBP
 
         /// <param name="Species"></param>
         public CNIBPDRData(Species Species)
-            : base(new WACPClassId(ClassFamily.cfNIBP, ClassGenus.cgDYNAMIC, Species), 100)
+            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, Species), 100)
         {
         }
 
         /// <param name="Species"></param>
         /// <param name="Version"></param>
         public CNIBPDRData(IConvertible Species, UInt16 Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.cfNIBP, ClassGenus.cgDYNAMIC, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, Species), Version))
         {
         }
 

@@ -63,12 +63,12 @@ namespace DDS_ALL.FmNIBP
         }
 
         public CNIBPDStatus(Species Species)
-            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Type_0, Species), 200)
+            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, Species), 200)
         {
         }
 
         public CNIBPDStatus(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Type_0, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, Species), Version))
         {
         }
 

@@ -58,14 +58,14 @@ namespace DDS_ALL.FmNIBP
 
         /// <param name="Species"></param>
         public CNIBPPData(Species Species)
-            : base(new WACPClassId(ClassFamily.cfNIBP, ClassGenus.cgPARAMETER, Species), 200)
+            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Parameter, Species), 200)
         {
         }
 
         /// <param name="Species"></param>
         /// <param name="Version"></param>
         public CNIBPPData(IConvertible Species, UInt16 Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.cfNIBP, ClassGenus.cgPARAMETER, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Parameter, Species), Version))
         {
         }
 

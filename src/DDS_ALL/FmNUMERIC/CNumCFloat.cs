@@ -45,12 +45,12 @@ namespace DDS_ALL.FmNUMERIC
 		/// <summary>
 		/// Creates a concrete instance for the specified Class.Species, and current version.
 		/// </summary>
-		public CNumCFloat(Species Species) : base(new WACPClassId(ClassFamily.Class_Family_117, ClassGenus.Class_Genus_008, Species), 203) { }
+		public CNumCFloat(Species Species) : base(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Configuration, Species), 203) { }
 
 		/// <summary>
 		/// Creates an instance with a generic Class.Family and Class.Genus, allowing an arbitrary Class.Species and version.
 		/// </summary>
-		public CNumCFloat(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.Class_Family_117, ClassGenus.Class_Genus_008, Species), Version)) { }
+		public CNumCFloat(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Configuration, Species), Version)) { }
 		#endregion
 
 		#region Conversions

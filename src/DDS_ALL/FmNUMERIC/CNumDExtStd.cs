@@ -36,12 +36,12 @@ namespace DDS_ALL.FmNUMERIC
 		/// <summary>
 		/// Creates a concrete instance for the specified Class.Species, and current version.
 		/// </summary>
-		public CNumDExtStd(Species Species) : base(new WACPClassId(ClassFamily.Class_Family_117, ClassGenus.Class_Genus_018, Species), 200) { }
+		public CNumDExtStd(Species Species) : base(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.ExtendedData, Species), 200) { }
 
 		/// <summary>
 		/// Creates an instance with a generic Class.Family and Class.Genus, allowing an arbitrary Class.Species and version.
 		/// </summary>
-		public CNumDExtStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.Class_Family_117, ClassGenus.Class_Genus_018, Species), Version)) { }
+		public CNumDExtStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.ExtendedData, Species), Version)) { }
 		#endregion
 
 		#region Conversions

@@ -36,12 +36,12 @@ namespace DDS_ALL.FmNUMERIC
 		/// <summary>
 		/// Creates a concrete instance for the specified Class.Species, and current version.
 		/// </summary>
-		public CNumPSelector(Species Species) : base(new WACPClassId(ClassFamily.Class_Family_117, ClassGenus.Class_Genus_016, Species), 201) { }
+		public CNumPSelector(Species Species) : base(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Parameter, Species), 201) { }
 
 		/// <summary>
 		/// Creates an instance with a generic Class.Family and Class.Genus, allowing an arbitrary Class.Species and version.
 		/// </summary>
-		public CNumPSelector(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.Class_Family_117, ClassGenus.Class_Genus_016, Species), Version)) { }
+		public CNumPSelector(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Parameter, Species), Version)) { }
 		#endregion
 
 		#region Conversions

@@ -40,12 +40,12 @@ namespace DDS_ALL.FmORDER
 		/// <summary>
 		/// Creates a concrete instance for the specified Class.Species, and current version.
 		/// </summary>
-		public COrderDExtStd(Species Species) : base(new WACPClassId(ClassFamily.Class_Family_119, ClassGenus.Class_Genus_018, Species), 200) { }
+		public COrderDExtStd(Species Species) : base(new WACPClassId(ClassFamily.ORDER, ClassGenus.ExtendedData, Species), 200) { }
 
 		/// <summary>
 		/// Creates an instance with a generic Class.Family and Class.Genus, allowing an arbitrary Class.Species and version.
 		/// </summary>
-		public COrderDExtStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.Class_Family_119, ClassGenus.Class_Genus_018, Species), Version)) { }
+		public COrderDExtStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.ORDER, ClassGenus.ExtendedData, Species), Version)) { }
 		#endregion
 
 		#region Conversions

@@ -36,12 +36,12 @@ namespace DDS_ALL.FmPAIN
 		/// <summary>
 		/// Creates a concrete instance for the specified Class.Species, and current version.
 		/// </summary>
-		public CPainCStd(Species Species) : base(new WACPClassId(ClassFamily.Class_Family_100, ClassGenus.Class_Genus_008, Species), 100) { }
+		public CPainCStd(Species Species) : base(new WACPClassId(ClassFamily.PAIN, ClassGenus.Configuration, Species), 100) { }
 
 		/// <summary>
 		/// Creates an instance with a generic Class.Family and Class.Genus, allowing an arbitrary Class.Species and version.
 		/// </summary>
-		public CPainCStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.Class_Family_100, ClassGenus.Class_Genus_008, Species), Version)) { }
+		public CPainCStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.PAIN, ClassGenus.Configuration, Species), Version)) { }
 		#endregion
 
 		#region Conversions

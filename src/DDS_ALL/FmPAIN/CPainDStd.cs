@@ -46,12 +46,12 @@ namespace DDS_ALL.FmPAIN
 		/// <summary>
 		/// Creates a concrete instance for the specified Class.Species, and current version.
 		/// </summary>
-		public CPainDStd(Species Species) : base(new WACPClassId(ClassFamily.Class_Family_100, ClassGenus.Class_Genus_000, Species), 100) { }
+		public CPainDStd(Species Species) : base(new WACPClassId(ClassFamily.PAIN, ClassGenus.Data, Species), 100) { }
 
 		/// <summary>
 		/// Creates an instance with a generic Class.Family and Class.Genus, allowing an arbitrary Class.Species and version.
 		/// </summary>
-		public CPainDStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.Class_Family_100, ClassGenus.Class_Genus_000, Species), Version)) { }
+		public CPainDStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.PAIN, ClassGenus.Data, Species), Version)) { }
 		#endregion
 
 		#region Conversions

@@ -38,12 +38,12 @@ namespace DDS_ALL.FmPATIENT
 		/// <summary>
 		/// Creates a concrete instance for the specified Class.Species, and current version.
 		/// </summary>
-		public CPatientCStd(Species Species) : base(new WACPClassId(ClassFamily.Class_Family_014, ClassGenus.Class_Genus_008, Species), 102) { }
+		public CPatientCStd(Species Species) : base(new WACPClassId(ClassFamily.PATIENT, ClassGenus.Configuration, Species), 102) { }
 
 		/// <summary>
 		/// Creates an instance with a generic Class.Family and Class.Genus, allowing an arbitrary Class.Species and version.
 		/// </summary>
-		public CPatientCStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.Class_Family_014, ClassGenus.Class_Genus_008, Species), Version)) { }
+		public CPatientCStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.PATIENT, ClassGenus.Configuration, Species), Version)) { }
 		#endregion
 
 		#region Conversions

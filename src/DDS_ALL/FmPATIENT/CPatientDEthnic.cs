@@ -44,12 +44,12 @@ namespace DDS_ALL.FmPATIENT
 		/// <summary>
 		/// Creates a concrete instance for the specified Class.Species, and current version.
 		/// </summary>
-		public CPatientDEthnic(Species Species) : base(new WACPClassId(ClassFamily.Class_Family_014, ClassGenus.Class_Genus_000, Species), 202) { }
+		public CPatientDEthnic(Species Species) : base(new WACPClassId(ClassFamily.PATIENT, ClassGenus.Data, Species), 202) { }
 
 		/// <summary>
 		/// Creates an instance with a generic Class.Family and Class.Genus, allowing an arbitrary Class.Species and version.
 		/// </summary>
-		public CPatientDEthnic(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.Class_Family_014, ClassGenus.Class_Genus_000, Species), Version)) { }
+		public CPatientDEthnic(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.PATIENT, ClassGenus.Data, Species), Version)) { }
 		#endregion
 
 		#region Conversions

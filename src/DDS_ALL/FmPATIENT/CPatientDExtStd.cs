@@ -29,7 +29,7 @@ namespace DDS_ALL.FmPATIENT {
 		/// A standard constructor accepting a species.
 		/// </summary>
 		public CPatientDExtStd(CPatientDExtStd.Species Species) :
-			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 14, (WelchAllyn.IO.WACP.ClassGenus) 18, Species), 200) {
+			base(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.PATIENT, WelchAllyn.IO.WACP.ClassGenus.ExtendedData, Species), 200) {
 		}
 
 		/// <summary>
@@ -37,7 +37,7 @@ namespace DDS_ALL.FmPATIENT {
 		/// Provided for Device use only.
 		/// </summary>
 		public CPatientDExtStd(System.IConvertible Species, ushort Version) :
-            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 14, (WelchAllyn.IO.WACP.ClassGenus) 18, Species), Version)) {
+            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.PATIENT, WelchAllyn.IO.WACP.ClassGenus.ExtendedData, Species), Version)) {
 		}
 
 		/// <summary>

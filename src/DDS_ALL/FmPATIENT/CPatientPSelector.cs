@@ -28,7 +28,7 @@ namespace DDS_ALL.FmPATIENT {
 		/// A standard constructor accepting a species.
 		/// </summary>
 		public CPatientPSelector(CPatientPSelector.Species Species) :
-			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 14, (WelchAllyn.IO.WACP.ClassGenus) 16, Species), 202) {
+			base(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.PATIENT, WelchAllyn.IO.WACP.ClassGenus.Parameter, Species), 202) {
 		}
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace DDS_ALL.FmPATIENT {
 		/// Provided for Device use only.
 		/// </summary>
 		public CPatientPSelector(System.IConvertible Species, ushort Version) :
-            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 14, (WelchAllyn.IO.WACP.ClassGenus) 16, Species), Version)) {
+            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.PATIENT, WelchAllyn.IO.WACP.ClassGenus.Parameter, Species), Version)) {
 		}
 
 		/// <summary>

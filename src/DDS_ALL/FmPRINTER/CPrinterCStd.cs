@@ -28,7 +28,7 @@ namespace DDS_ALL.FmPRINTER {
 		/// A standard constructor accepting a species.
 		/// </summary>
 		public CPrinterCStd(CPrinterCStd.Species Species) :
-			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 96, (WelchAllyn.IO.WACP.ClassGenus) 8, Species), 100) {
+			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 96, WelchAllyn.IO.WACP.ClassGenus.Configuration, Species), 100) {
 		}
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace DDS_ALL.FmPRINTER {
 		/// Provided for Device use only.
 		/// </summary>
 		public CPrinterCStd(System.IConvertible Species, ushort Version) :
-            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 96, (WelchAllyn.IO.WACP.ClassGenus) 8, Species), Version)) {
+            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 96, WelchAllyn.IO.WACP.ClassGenus.Configuration, Species), Version)) {
 		}
 
 		/// <summary>

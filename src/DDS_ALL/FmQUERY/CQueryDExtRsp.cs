@@ -28,7 +28,7 @@ namespace DDS_ALL.FmQUERY {
 		/// A standard constructor accepting a species.
 		/// </summary>
 		public CQueryDExtRsp(CQueryDExtRsp.Species Species) :
-			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 120, (WelchAllyn.IO.WACP.ClassGenus) 18, Species), 201) {
+			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 120, WelchAllyn.IO.WACP.ClassGenus.ExtendedData, Species), 201) {
 		}
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace DDS_ALL.FmQUERY {
 		/// Provided for Device use only.
 		/// </summary>
 		public CQueryDExtRsp(System.IConvertible Species, ushort Version) :
-            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 120, (WelchAllyn.IO.WACP.ClassGenus) 18, Species), Version)) {
+            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 120, WelchAllyn.IO.WACP.ClassGenus.ExtendedData, Species), Version)) {
 		}
 
 		/// <summary>

@@ -29,7 +29,7 @@ namespace DDS_ALL.FmRECORD
 		/// A standard constructor accepting a species.
 		/// </summary>
 		public CRecordCStd(CRecordCStd.Species Species) :
-			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, (WelchAllyn.IO.WACP.ClassGenus) 8, Species), 100) {
+			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, WelchAllyn.IO.WACP.ClassGenus.Configuration, Species), 100) {
 		}
 
 		/// <summary>
@@ -37,7 +37,7 @@ namespace DDS_ALL.FmRECORD
 		/// Provided for Device use only.
 		/// </summary>
 		public CRecordCStd(System.IConvertible Species, ushort Version) :
-            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, (WelchAllyn.IO.WACP.ClassGenus) 8, Species), Version)) {
+            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, WelchAllyn.IO.WACP.ClassGenus.Configuration, Species), Version)) {
 		}
 
 		/// <summary>

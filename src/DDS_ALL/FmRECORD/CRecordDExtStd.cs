@@ -28,7 +28,7 @@ namespace DDS_ALL.FmRECORD {
 		/// A standard constructor accepting a species.
 		/// </summary>
 		public CRecordDExtStd(CRecordDExtStd.Species Species) :
-			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, (WelchAllyn.IO.WACP.ClassGenus) 18, Species), 200) {
+			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, WelchAllyn.IO.WACP.ClassGenus.ExtendedData, Species), 200) {
 		}
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace DDS_ALL.FmRECORD {
 		/// Provided for Device use only.
 		/// </summary>
 		public CRecordDExtStd(System.IConvertible Species, ushort Version) :
-            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, (WelchAllyn.IO.WACP.ClassGenus) 18, Species), Version)) {
+            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, WelchAllyn.IO.WACP.ClassGenus.ExtendedData, Species), Version)) {
 		}
 
 		/// <summary>

@@ -28,7 +28,7 @@ namespace DDS_ALL.FmRECORD {
 		/// A standard constructor accepting a species.
 		/// </summary>
 		public CRecordDService(CRecordDService.Species Species) :
-			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, (WelchAllyn.IO.WACP.ClassGenus) 0, Species), 202) {
+			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, WelchAllyn.IO.WACP.ClassGenus.Data, Species), 202) {
 		}
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace DDS_ALL.FmRECORD {
 		/// Provided for Device use only.
 		/// </summary>
 		public CRecordDService(System.IConvertible Species, ushort Version) :
-            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, (WelchAllyn.IO.WACP.ClassGenus) 0, Species), Version)) {
+            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, WelchAllyn.IO.WACP.ClassGenus.Data, Species), Version)) {
 		}
 
 		/// <summary>

@@ -28,7 +28,7 @@ namespace DDS_ALL.FmRECORD {
 		/// A standard constructor accepting a species.
 		/// </summary>
 		public CRecordPSelector(CRecordPSelector.Species Species) :
-			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, (WelchAllyn.IO.WACP.ClassGenus) 16, Species), 100) {
+			base(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, WelchAllyn.IO.WACP.ClassGenus.Parameter, Species), 100) {
 		}
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace DDS_ALL.FmRECORD {
 		/// Provided for Device use only.
 		/// </summary>
 		public CRecordPSelector(System.IConvertible Species, ushort Version) :
-            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, (WelchAllyn.IO.WACP.ClassGenus) 16, Species), Version)) {
+            base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily) 97, WelchAllyn.IO.WACP.ClassGenus.Parameter, Species), Version)) {
 		}
 
 		/// <summary>

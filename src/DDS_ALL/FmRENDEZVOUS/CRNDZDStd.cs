@@ -13,8 +13,8 @@ public class CRNDZDStd : MOIB
 
 	public CRNDZDStd() : this( Species.SpSTANDARD ) {}
 	private CRNDZDStd( DMOIB wrap ) : base( (MOIB)wrap ) {}
-	public CRNDZDStd( Species Species ) : base( new WACPClassId( ClassFamily.Rendezvous, (ClassGenus)0, Species ), 101 ) {}
-	public CRNDZDStd( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.Rendezvous, (ClassGenus)0, Species ), Version ) ) {}
+	public CRNDZDStd( Species Species ) : base( new WACPClassId( ClassFamily.Rendezvous, ClassGenus.Data, Species ), 101 ) {}
+	public CRNDZDStd( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.Rendezvous, ClassGenus.Data, Species ), Version ) ) {}
 	public static implicit operator CRNDZDStd( DMOIB item )
 		{ return (CRNDZDStd)( item == null ? (CRNDZDStd)null : new CRNDZDStd( item ) ); }
 	public static implicit operator DMOIB( CRNDZDStd item )

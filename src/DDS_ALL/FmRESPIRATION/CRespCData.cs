@@ -28,8 +28,8 @@ public class CRespCData : MOIB
 
 	public CRespCData() : this( Species.SpDATA ) {}
 	private CRespCData( DMOIB wrap ) : base( (MOIB)wrap ) {}
-	public CRespCData( Species Species ) : base( new WACPClassId( ClassFamily.Respiration, ClassGenus.Configuration, Species ), 201 ) {}
-	public CRespCData( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.Respiration, ClassGenus.Configuration, Species ), Version ) ) {}
+	public CRespCData( Species Species ) : base( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Configuration, Species ), 201 ) {}
+	public CRespCData( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Configuration, Species ), Version ) ) {}
 	public static implicit operator CRespCData( DMOIB item )
 		{ return (CRespCData)( item == null ? (CRespCData)null : new CRespCData( item ) ); }
 	public static implicit operator DMOIB( CRespCData item )

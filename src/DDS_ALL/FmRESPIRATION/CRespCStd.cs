@@ -13,8 +13,8 @@ public class CRespCStd : MOIB
 
 	public CRespCStd() : this( Species.SpSTANDARD ) {}
 	private CRespCStd( DMOIB wrap ) : base( (MOIB)wrap ) {}
-	public CRespCStd( Species Species ) : base( new WACPClassId( ClassFamily.Respiration, ClassGenus.Configuration, Species ), 100 ) {}
-	public CRespCStd( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.Respiration, ClassGenus.Configuration, Species ), Version ) ) {}
+	public CRespCStd( Species Species ) : base( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Configuration, Species ), 100 ) {}
+	public CRespCStd( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Configuration, Species ), Version ) ) {}
 	public static implicit operator CRespCStd( DMOIB item )
 		{ return (CRespCStd)( item == null ? (CRespCStd)null : new CRespCStd( item ) ); }
 	public static implicit operator DMOIB( CRespCStd item )

@@ -59,8 +59,8 @@ public class CRespDData : MOIB
 
 	public CRespDData() : this( Species.SpDATA ) {}
 	private CRespDData( DMOIB wrap ) : base( (MOIB)wrap ) {}
-	public CRespDData( Species Species ) : base( new WACPClassId( ClassFamily.Respiration, (ClassGenus)0, Species ), 105 ) {}
-	public CRespDData( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.Respiration, (ClassGenus)0, Species ), Version ) ) {}
+	public CRespDData( Species Species ) : base( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Data, Species ), 105 ) {}
+	public CRespDData( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Data, Species ), Version ) ) {}
 	public static implicit operator CRespDData( DMOIB item )
 		{ return (CRespDData)( item == null ? (CRespDData)null : new CRespDData( item ) ); }
 	public static implicit operator DMOIB( CRespDData item )

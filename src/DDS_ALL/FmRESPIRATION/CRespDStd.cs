@@ -43,8 +43,8 @@ public class CRespDStd : MOIB
 
 	public CRespDStd() : this( Species.SpSTANDARD ) {}
 	private CRespDStd( DMOIB wrap ) : base( (MOIB)wrap ) {}
-	public CRespDStd( Species Species ) : base( new WACPClassId( ClassFamily.Respiration, (ClassGenus)0, Species ), 100 ) {}
-	public CRespDStd( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.Respiration, (ClassGenus)0, Species ), Version ) ) {}
+	public CRespDStd( Species Species ) : base( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Data, Species ), 100 ) {}
+	public CRespDStd( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Data, Species ), Version ) ) {}
 	public static implicit operator CRespDStd( DMOIB item )
 		{ return (CRespDStd)( item == null ? (CRespDStd)null : new CRespDStd( item ) ); }
 	public static implicit operator DMOIB( CRespDStd item )

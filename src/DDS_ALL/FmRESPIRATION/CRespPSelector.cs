@@ -13,8 +13,8 @@ public class CRespPSelector : MOIB
 
 	public CRespPSelector() : this( Species.SpSELECTOR ) {}
 	private CRespPSelector( DMOIB wrap ) : base( (MOIB)wrap ) {}
-	public CRespPSelector( Species Species ) : base( new WACPClassId( ClassFamily.Respiration, ClassGenus.Preferences, Species ), 200 ) {}
-	public CRespPSelector( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.Respiration, ClassGenus.Preferences, Species ), Version ) ) {}
+	public CRespPSelector( Species Species ) : base( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Parameter, Species ), 200 ) {}
+	public CRespPSelector( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Parameter, Species ), Version ) ) {}
 	public static implicit operator CRespPSelector( DMOIB item )
 		{ return (CRespPSelector)( item == null ? (CRespPSelector)null : new CRespPSelector( item ) ); }
 	public static implicit operator DMOIB( CRespPSelector item )

@@ -48,14 +48,14 @@ namespace DDS_ALL.FmSESSION
         /// <summary>Initializes a new instance of the <see cref="CSESCSpiroSetup"/> class with a specific class species to use. </summary>
         /// <param name="species">Class species to use.</param> 
         public CSESCSpiroSetup(Species species)
-            : base(new WACPClassId(ClassFamily.SESSION, ClassGenus.SESSIONCONFIG, species), 100)
+            : base(new WACPClassId(ClassFamily.SESSION, ClassGenus.Configuration, species), 100)
         { }
 
         /// <summary>Initializes a new instance of the <see cref="CSESCSpiroSetup"/> class with a specific class species and default MOIB version to use. </summary>
         /// <param name="Species">Class species to use.</param>
         /// <param name="Version">Default version to use.</param> 
         public CSESCSpiroSetup(IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.SESSION, ClassGenus.SESSIONCONFIG, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.SESSION, ClassGenus.Configuration, Species), Version))
         { }
 
         #endregion //Constructors

@@ -11,11 +11,11 @@ namespace DDS_ALL.FmSESSION {
 		private CSESDSpiroTest(WelchAllyn.IO.WACP.DMOIB wrap) : base(wrap) {}
 
 
-		public CSESDSpiroTest (CSESDSpiroTest.Species Species) : base (new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily)23, (WelchAllyn.IO.WACP.ClassGenus)0, Species), 200)
+		public CSESDSpiroTest (CSESDSpiroTest.Species Species) : base (new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.SESSION, WelchAllyn.IO.WACP.ClassGenus.Data, Species), 200)
 		{
 		}
 
-		public CSESDSpiroTest (System.IConvertible Species, ushort Version) : base (new WelchAllyn.IO.WACP.DMOIB (new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily)23, (WelchAllyn.IO.WACP.ClassGenus)0, Species), Version))
+		public CSESDSpiroTest (System.IConvertible Species, ushort Version) : base (new WelchAllyn.IO.WACP.DMOIB (new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.SESSION, WelchAllyn.IO.WACP.ClassGenus.Data, Species), Version))
 		{
 		}
 

@@ -15,11 +15,11 @@ namespace DDS_ALL.FmSESSION {
 		private CSESDUltraRec(WelchAllyn.IO.WACP.DMOIB wrap) : base(wrap) {}
 
 
-		public CSESDUltraRec (CSESDUltraRec.Species Species) : base (new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily)23, (WelchAllyn.IO.WACP.ClassGenus)0, Species), 100)
+		public CSESDUltraRec (CSESDUltraRec.Species Species) : base (new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.SESSION, WelchAllyn.IO.WACP.ClassGenus.Data, Species), 100)
 		{
 		}
 
-		public CSESDUltraRec (System.IConvertible Species, ushort Version) : base (new WelchAllyn.IO.WACP.DMOIB (new WelchAllyn.IO.WACP.WACPClassId((WelchAllyn.IO.WACP.ClassFamily)23, (WelchAllyn.IO.WACP.ClassGenus)0, Species), Version))
+		public CSESDUltraRec (System.IConvertible Species, ushort Version) : base (new WelchAllyn.IO.WACP.DMOIB (new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.SESSION, WelchAllyn.IO.WACP.ClassGenus.Data, Species), Version))
 		{
 		}
 

@@ -48,14 +48,14 @@ namespace DDS_ALL.FmSESSION
         /// <summary>Initializes a new instance of the <see cref="CSESDVitalsRRecord"/> class with a specific class species to use. </summary>
         /// <param name="species">Class species to use.</param> 
         public CSESDVitalsRRecord(Species species)
-            : base(new WACPClassId(ClassFamily.SESSION, ClassGenus.SESSIONDATA, species), 200)
+            : base(new WACPClassId(ClassFamily.SESSION, ClassGenus.Data, species), 200)
         { }
 
         /// <summary>Initializes a new instance of the <see cref="CSESDVitalsRRecord"/> class with a specific class species and default MOIB version to use. </summary>
         /// <param name="Species">Class species to use.</param>
         /// <param name="Version">Default version to use.</param> 
         public CSESDVitalsRRecord(IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.SESSION, ClassGenus.SESSIONDATA, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.SESSION, ClassGenus.Data, Species), Version))
         { }
 
         #endregion //Constructors

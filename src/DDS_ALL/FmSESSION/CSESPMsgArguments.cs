@@ -48,14 +48,14 @@ namespace DDS_ALL.FmSESSION
         /// <summary>Initializes a new instance of the <see cref="CSESPMsgArguments"/> class with a specific class species to use. </summary>
         /// <param name="species">Class species to use.</param> 
         public CSESPMsgArguments(Species species)
-            : base(new WACPClassId(ClassFamily.SESSION, ClassGenus.SESSIONPROCEDURE, species), 100)
+            : base(new WACPClassId(ClassFamily.SESSION, ClassGenus.Parameter, species), 100)
         { }
 
         /// <summary>Initializes a new instance of the <see cref="CSESPMsgArguments"/> class with a specific class species and default MOIB version to use. </summary>
         /// <param name="Species">Class species to use.</param>
         /// <param name="Version">Default version to use.</param> 
         public CSESPMsgArguments(IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.SESSION, ClassGenus.SESSIONPROCEDURE, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.SESSION, ClassGenus.Parameter, Species), Version))
         { }
 
         #endregion //Constructors

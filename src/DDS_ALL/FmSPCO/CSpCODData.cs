@@ -145,14 +145,14 @@ namespace DDS_ALL.FmSPCO
         /// <summary>Initializes a new instance of the <see cref="CSpCODData"/> class with a specific class species to use. </summary>
         /// <param name="species">Class species to use.</param> 
         public CSpCODData(Species species)
-            : base(new WAM.WACPClassId(WAM.ClassFamily.INFOHUB, WAM.ClassGenus.SPCOD, species), 203)
+            : base(new WAM.WACPClassId(WAM.ClassFamily.SPCO, WAM.ClassGenus.Data, species), 203)
         { }
 
         /// <summary>Initializes a new instance of the <see cref="CSpCODData"/> class with a specific class species and default MOIB version to use. </summary>
         /// <param name="Species">Class species to use.</param>
         /// <param name="Version">Default version to use.</param> 
         public CSpCODData(IConvertible Species, ushort Version)
-            : base(new WAM.DMOIB(new WAM.WACPClassId(WAM.ClassFamily.INFOHUB, WAM.ClassGenus.SPCOD, Species), Version))
+            : base(new WAM.DMOIB(new WAM.WACPClassId(WAM.ClassFamily.SPCO, WAM.ClassGenus.Data, Species), Version))
         { }
 
         #endregion //Constructors

@@ -232,14 +232,14 @@ namespace DDS_ALL.FmSPIRO {
         /// Construct an initialized derived instance with the given member values.
         /// </summary>
         public CSpiroCStd(CSpiroCStd.Species Species) : 
-                base(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.ClassFamDATA, WelchAllyn.IO.WACP.ClassGenus.GenDEVICE, Species), 107) {
+                base(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.SPIRO, WelchAllyn.IO.WACP.ClassGenus.Configuration, Species), 107) {
         }
         
         /// <summary>
         /// Construct an initialized derived (as yet unspecified type) instance with the given member values.
         /// </summary>
         public CSpiroCStd(System.IConvertible Species, ushort Version) : 
-                base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.ClassFamDATA, WelchAllyn.IO.WACP.ClassGenus.GenDEVICE, Species), Version)) {
+                base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.SPIRO, WelchAllyn.IO.WACP.ClassGenus.Configuration, Species), Version)) {
         }
         
         /// <summary>

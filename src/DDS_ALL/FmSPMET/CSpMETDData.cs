@@ -119,14 +119,14 @@ namespace DDS_ALL.FmSPMET {
         /// Construct an initialized derived instance with the given member values.
         /// </summary>
         public CSpMETDData(CSpMETDData.Species Species) : 
-                base(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.ClassFamNUMERIC, WelchAllyn.IO.WACP.ClassGenus.GenMETRIC, Species), 203) {
+                base(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.SPMET, WelchAllyn.IO.WACP.ClassGenus.Data, Species), 203) {
         }
         
         /// <summary>
         /// Construct an initialized derived (as yet unspecified type) instance with the given member values.
         /// </summary>
         public CSpMETDData(System.IConvertible Species, ushort Version) : 
-                base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.ClassFamNUMERIC, WelchAllyn.IO.WACP.ClassGenus.GenMETRIC, Species), Version)) {
+                base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.SPMET, WelchAllyn.IO.WACP.ClassGenus.Data, Species), Version)) {
         }
         
         /// <summary>
@@ -296,14 +296,14 @@ namespace DDS_ALL.FmSPMET {
         /// Construct an initialized derived instance with the given member values.
         /// </summary>
         public CSpMETCData(CSpMETCData.Species Species) : 
-                base(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.ClassFamNUMERIC, WelchAllyn.IO.WACP.ClassGenus.GenDEVICE, Species), 200) {
+                base(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.SPMET, WelchAllyn.IO.WACP.ClassGenus.Configuration, Species), 200) {
         }
         
         /// <summary>
         /// Construct an initialized derived (as yet unspecified type) instance with the given member values.
         /// </summary>
         public CSpMETCData(System.IConvertible Species, ushort Version) : 
-                base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.ClassFamNUMERIC, WelchAllyn.IO.WACP.ClassGenus.GenDEVICE, Species), Version)) {
+                base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.SPMET, WelchAllyn.IO.WACP.ClassGenus.Configuration, Species), Version)) {
         }
         
         /// <summary>
@@ -382,14 +382,14 @@ namespace DDS_ALL.FmSPMET {
         /// Construct an initialized derived instance with the given member values.
         /// </summary>
         public CSpMETPSelector(CSpMETPSelector.Species Species) : 
-                base(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.ClassFamNUMERIC, WelchAllyn.IO.WACP.ClassGenus.GenPARAMETER, Species), 200) {
+                base(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.SPMET, WelchAllyn.IO.WACP.ClassGenus.Parameter, Species), 200) {
         }
         
         /// <summary>
         /// Construct an initialized derived (as yet unspecified type) instance with the given member values.
         /// </summary>
         public CSpMETPSelector(System.IConvertible Species, ushort Version) : 
-                base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.ClassFamNUMERIC, WelchAllyn.IO.WACP.ClassGenus.GenPARAMETER, Species), Version)) {
+                base(new WelchAllyn.IO.WACP.DMOIB(new WelchAllyn.IO.WACP.WACPClassId(WelchAllyn.IO.WACP.ClassFamily.SPMET, WelchAllyn.IO.WACP.ClassGenus.Parameter, Species), Version)) {
         }
         
         /// <summary>

@@ -18,11 +18,11 @@ namespace DDS_ALL.FmSPO2 {
         /// </summary>
         /// <param name="Species">Species</param>
         public CSpO2CData(Species Species) : 
-                base(new WACPClassId(ClassFamily.Root4, ClassGenus.Configuration8, Species), 205) {
+                base(new WACPClassId(ClassFamily.SPO2, ClassGenus.Configuration, Species), 205) {
         }
         
         public CSpO2CData(IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.Root4, ClassGenus.Configuration8, Species), Version)) {
+                base(new DMOIB(new WACPClassId(ClassFamily.SPO2, ClassGenus.Configuration, Species), Version)) {
         }
         
         public static implicit operator CSpO2CData(DMOIB item) {

@@ -18,11 +18,11 @@ namespace DDS_ALL.FmSPO2 {
         /// </summary>
         /// <param name="Species">Species</param>
         public CSpO2CStd(Species Species) : 
-                base(new WACPClassId(ClassFamily.Root4, ClassGenus.Configuration8, Species), 100) {
+                base(new WACPClassId(ClassFamily.SPO2, ClassGenus.Configuration, Species), 100) {
         }
         
         public CSpO2CStd(IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.Root4, ClassGenus.Configuration8, Species), Version)) {
+                base(new DMOIB(new WACPClassId(ClassFamily.SPO2, ClassGenus.Configuration, Species), Version)) {
         }
         
         public static implicit operator CSpO2CStd(DMOIB item) {

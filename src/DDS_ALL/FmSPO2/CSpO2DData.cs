@@ -18,11 +18,11 @@ namespace DDS_ALL.FmSPO2 {
         /// </summary>
         /// <param name="Species">Species</param>
         public CSpO2DData(Species Species) : 
-                base(new WACPClassId(ClassFamily.Root4, ClassGenus.Dynamic0, Species), 210) {
+                base(new WACPClassId(ClassFamily.SPO2, ClassGenus.Data, Species), 210) {
         }
         
         public CSpO2DData(IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.Root4, ClassGenus.Dynamic0, Species), Version)) {
+                base(new DMOIB(new WACPClassId(ClassFamily.SPO2, ClassGenus.Data, Species), Version)) {
         }
         
         public static implicit operator CSpO2DData(DMOIB item) {

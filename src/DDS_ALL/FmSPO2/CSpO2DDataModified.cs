@@ -18,11 +18,11 @@ namespace DDS_ALL.FmSPO2 {
         /// </summary>
         /// <param name="Species">Species</param>
         public CSpO2DDataModified(Species Species) : 
-                base(new WACPClassId(ClassFamily.Root4, ClassGenus.Dynamic0, Species), 201) {
+                base(new WACPClassId(ClassFamily.SPO2, ClassGenus.Data, Species), 201) {
         }
         
         public CSpO2DDataModified(IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.Root4, ClassGenus.Dynamic0, Species), Version)) {
+                base(new DMOIB(new WACPClassId(ClassFamily.SPO2, ClassGenus.Data, Species), Version)) {
         }
         
         public static implicit operator CSpO2DDataModified(DMOIB item) {

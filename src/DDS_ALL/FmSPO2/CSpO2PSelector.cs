@@ -18,11 +18,11 @@ namespace DDS_ALL.FmSPO2 {
         /// </summary>
         /// <param name="Species">Species</param>
         public CSpO2PSelector(Species Species) : 
-                base(new WACPClassId(ClassFamily.Root4, ClassGenus.Policy16, Species), 200) {
+                base(new WACPClassId(ClassFamily.SPO2, ClassGenus.Parameter, Species), 200) {
         }
         
         public CSpO2PSelector(IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.Root4, ClassGenus.Policy16, Species), Version)) {
+                base(new DMOIB(new WACPClassId(ClassFamily.SPO2, ClassGenus.Parameter, Species), Version)) {
         }
         
         public static implicit operator CSpO2PSelector(DMOIB item) {

@@ -9,13 +9,13 @@ namespace DDS_ALL.FmSPOC
             : this(Species.SpDATA) {}
 
         public CSpOCCData(Species Species)
-            : base(new WACPClassId(ClassFamily.SPOC, ClassGenus.SPOC_C, Species), 200) {}
+            : base(new WACPClassId(ClassFamily.SPOC, ClassGenus.Configuration, Species), 200) {}
     
         private CSpOCCData(DMOIB wrap)
             : base(wrap) {}
 
         public CSpOCCData(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.SPOC, ClassGenus.SPOC_C, Species), Version)) {
+            : base(new DMOIB(new WACPClassId(ClassFamily.SPOC, ClassGenus.Configuration, Species), Version)) {
 
         }
 

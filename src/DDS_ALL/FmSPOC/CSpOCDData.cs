@@ -9,13 +9,13 @@ namespace DDS_ALL.FmSPOC
             : this(Species.SpDATA) {}
 
         public CSpOCDData(Species Species)
-            : base(new WACPClassId(ClassFamily.SPOC, ClassGenus.SPOC_D, Species), 203) {}
+            : base(new WACPClassId(ClassFamily.SPOC, ClassGenus.Data, Species), 203) {}
     
         private CSpOCDData(DMOIB wrap)
             : base(wrap) {}
 
         public CSpOCDData(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.SPOC, ClassGenus.SPOC_D, Species), Version)) {
+            : base(new DMOIB(new WACPClassId(ClassFamily.SPOC, ClassGenus.Data, Species), Version)) {
 
         }
 

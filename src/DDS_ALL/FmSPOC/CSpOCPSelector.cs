@@ -9,13 +9,13 @@ namespace DDS_ALL.FmSPOC
             : this(Species.SpSELECTOR) {}
 
         public CSpOCPSelector(Species Species)
-            : base(new WACPClassId(ClassFamily.SPOC, ClassGenus.SPOC_P, Species), 200) {}
+            : base(new WACPClassId(ClassFamily.SPOC, ClassGenus.Parameter, Species), 200) {}
     
         private CSpOCPSelector(DMOIB wrap)
             : base(wrap) {}
 
         public CSpOCPSelector(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.SPOC, ClassGenus.SPOC_P, Species), Version)) {
+            : base(new DMOIB(new WACPClassId(ClassFamily.SPOC, ClassGenus.Parameter, Species), Version)) {
 
         }
 

@@ -13,11 +13,11 @@ namespace DDS_ALL.FmTEMP
         {
         }
 
-        public CSTPCCal(Species Species) : base(new WACPClassId(ClassFamily.MTH_CST, ClassGenus.aTEMPCFG, Species), 100)
+        public CSTPCCal(Species Species) : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Configuration, Species), 100)
         {
         }
 
-        public CSTPCCal(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.MTH_CST, ClassGenus.aTEMPCFG, Species), Version))
+        public CSTPCCal(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Configuration, Species), Version))
         {
         }
 

@@ -13,11 +13,11 @@ namespace DDS_ALL.FmTEMP
         {
         }
 
-        public CSTPCStd(Species Species) : base(new WACPClassId(ClassFamily.MTH_CST, ClassGenus.aTEMPCFG, Species), 100)
+        public CSTPCStd(Species Species) : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Configuration, Species), 100)
         {
         }
 
-        public CSTPCStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.MTH_CST, ClassGenus.aTEMPCFG, Species), Version))
+        public CSTPCStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Configuration, Species), Version))
         {
         }
 

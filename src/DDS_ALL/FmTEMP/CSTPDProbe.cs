@@ -13,11 +13,11 @@ namespace DDS_ALL.FmTEMP
         {
         }
 
-        public CSTPDProbe(Species Species) : base(new WACPClassId(ClassFamily.MTH_CST, ClassGenus.aPDSTAT, Species), 0x65)
+        public CSTPDProbe(Species Species) : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), 0x65)
         {
         }
 
-        public CSTPDProbe(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.MTH_CST, ClassGenus.aPDSTAT, Species), Version))
+        public CSTPDProbe(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), Version))
         {
         }
 

@@ -13,11 +13,11 @@ namespace DDS_ALL.FmTEMP
         {
         }
 
-        public CSTPDRData(Species Species) : base(new WACPClassId(ClassFamily.MTH_CST, ClassGenus.aPDSTAT, Species), 100)
+        public CSTPDRData(Species Species) : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), 100)
         {
         }
 
-        public CSTPDRData(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.MTH_CST, ClassGenus.aPDSTAT, Species), Version))
+        public CSTPDRData(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), Version))
         {
         }
 

@@ -23,10 +23,10 @@ namespace DDS_ALL.FmTEMP
             : base(wrap)
         {}
         public CSTPDSample(Species Species)
-            : base(new WACPClassId(ClassFamily.CS_TP, ClassGenus.OBJECT, Species), 100)
+            : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), 100)
         {}
         public CSTPDSample(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.CS_TP, ClassGenus.OBJECT, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), Version))
         {}
 
         public static implicit operator CSTPDSample(DMOIB item)
@@ -104,10 +104,10 @@ namespace DDS_ALL.FmTEMP
             : base(wrap)
         {}
         public CSTPPSelector(Species Species)
-            : base(new WACPClassId(ClassFamily.CS_TP, ClassGenus.PURPOSE, Species), 200)
+            : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Parameter, Species), 200)
         {}
         public CSTPPSelector(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.CS_TP, ClassGenus.PURPOSE, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Parameter, Species), Version))
         {}
 
         public static implicit operator CSTPPSelector(DMOIB item)
@@ -158,10 +158,10 @@ namespace DDS_ALL.FmTEMP
             : base(wrap)
         {}
         public CTempPMsgArg(Species Species)
-            : base(new WACPClassId(ClassFamily.CS_TP, ClassGenus.PURPOSE, Species), 100)
+            : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Parameter, Species), 100)
         {}
         public CTempPMsgArg(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.CS_TP, ClassGenus.PURPOSE, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Parameter, Species), Version))
         {}
 
         public static implicit operator CTempPMsgArg(DMOIB item)
@@ -218,10 +218,10 @@ namespace DDS_ALL.FmTEMP
             : base(wrap)
         {}
         public CTempDTouch(Species Species)
-            : base(new WACPClassId(ClassFamily.CS_TP, ClassGenus.OBJECT, Species), 101)
+            : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), 101)
         {}
         public CTempDTouch(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.CS_TP, ClassGenus.OBJECT, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), Version))
         {}
 
         public static implicit operator CTempDTouch(DMOIB item)
@@ -319,10 +319,10 @@ namespace DDS_ALL.FmTEMP
             : base(wrap)
         {}
         public CTempDTherm(Species Species)
-            : base(new WACPClassId(ClassFamily.CS_TP, ClassGenus.OBJECT, Species), 105)
+            : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), 105)
         {}
         public CTempDTherm(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.CS_TP, ClassGenus.OBJECT, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), Version))
         {}
 
         public static implicit operator CTempDTherm(DMOIB item)

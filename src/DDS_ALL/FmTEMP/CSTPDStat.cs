@@ -13,11 +13,11 @@ namespace DDS_ALL.FmTEMP
         {
         }
 
-        public CSTPDStat(Species Species) : base(new WACPClassId(ClassFamily.MTH_CST, ClassGenus.aPDSTAT, Species), 102)
+        public CSTPDStat(Species Species) : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), 102)
         {
         }
 
-        public CSTPDStat(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.MTH_CST, ClassGenus.aPDSTAT, Species), Version))
+        public CSTPDStat(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), Version))
         {
         }
 

@@ -9,13 +9,13 @@ namespace DDS_ALL.FmTEMP
 			: this(Species.SpENGDATA) {}
 
 		public CSTPTempDEng(Species Species)
-			: base(new WACPClassId(ClassFamily.TEMP, ClassGenus.TEMP_D, Species), 101) {}
+			: base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), 101) {}
     
         private CSTPTempDEng(DMOIB wrap)
             : base(wrap) {}
 
         public CSTPTempDEng(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.TEMP_D, Species), Version)) {
+            : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), Version)) {
 
         }
 

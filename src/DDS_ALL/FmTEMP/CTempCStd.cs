@@ -13,11 +13,11 @@ namespace DDS_ALL.FmTEMP
         {
         }
 
-        public CTempCStd(Species Species) : base(new WACPClassId(ClassFamily.MTH_CST, ClassGenus.aTEMPCFG, Species), 100)
+        public CTempCStd(Species Species) : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Configuration, Species), 100)
         {
         }
 
-        public CTempCStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.MTH_CST, ClassGenus.aTEMPCFG, Species), Version))
+        public CTempCStd(IConvertible Species, ushort Version) : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Configuration, Species), Version))
         {
         }
 

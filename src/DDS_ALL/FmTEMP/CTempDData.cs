@@ -9,13 +9,13 @@ namespace DDS_ALL.FmTEMP
             : this(Species.SpDATA) {}
 
         public CTempDData(Species Species)
-            : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.TEMP_D, Species), 203) {}
+            : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), 203) {}
     
         private CTempDData(DMOIB wrap)
             : base(wrap) {}
 
         public CTempDData(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.TEMP_D, Species), Version)) {
+            : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), Version)) {
 
         }
 

@@ -9,13 +9,13 @@ namespace DDS_ALL.FmTEMP
             : this(Species.SpSTANDARD) {}
 
         public CTempDStd(Species Species)
-            : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.TEMP_D, Species), 102) {}
+            : base(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), 102) {}
     
         private CTempDStd(DMOIB wrap)
             : base(wrap) {}
 
         public CTempDStd(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.TEMP_D, Species), Version)) {
+            : base(new DMOIB(new WACPClassId(ClassFamily.TEMP, ClassGenus.Data, Species), Version)) {
 
         }
 

@@ -55,10 +55,10 @@ namespace DDS_ALL.FmTYMP
             : base(wrap)
         {}
         public CTympDStd(Species Species)
-            : base(new WACPClassId(ClassFamily.CTYMP, ClassGenus.OBJECT, Species), 202)
+            : base(new WACPClassId(ClassFamily.TYMP, ClassGenus.Data, Species), 202)
         {}
         public CTympDStd(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.CTYMP, ClassGenus.OBJECT, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.TYMP, ClassGenus.Data, Species), Version))
         {}
 
         public static implicit operator CTympDStd(DMOIB item)
@@ -170,10 +170,10 @@ namespace DDS_ALL.FmTYMP
             : base(wrap)
         {}
         public CTympDCal(Species Species)
-            : base(new WACPClassId(ClassFamily.CTYMP, ClassGenus.OBJECT, Species), 100)
+            : base(new WACPClassId(ClassFamily.TYMP, ClassGenus.Data, Species), 100)
         {}
         public CTympDCal(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.CTYMP, ClassGenus.OBJECT, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.TYMP, ClassGenus.Data, Species), Version))
         {}
 
         public static implicit operator CTympDCal(DMOIB item)
@@ -233,10 +233,10 @@ namespace DDS_ALL.FmTYMP
             : base(wrap)
         {}
         public CTympDBarCode(Species Species)
-            : base(new WACPClassId(ClassFamily.CTYMP, ClassGenus.OBJECT, Species), 100)
+            : base(new WACPClassId(ClassFamily.TYMP, ClassGenus.Data, Species), 100)
         {}
         public CTympDBarCode(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.CTYMP, ClassGenus.OBJECT, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.TYMP, ClassGenus.Data, Species), Version))
         {}
 
         public static implicit operator CTympDBarCode(DMOIB item)
@@ -341,10 +341,10 @@ namespace DDS_ALL.FmTYMP
             : base(wrap)
         {}
         public CTympPMsgArg(Species Species)
-            : base(new WACPClassId(ClassFamily.CTYMP, ClassGenus.PURPOSE, Species), 200)
+            : base(new WACPClassId(ClassFamily.TYMP, ClassGenus.Parameter, Species), 200)
         {}
         public CTympPMsgArg(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.CTYMP, ClassGenus.PURPOSE, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.TYMP, ClassGenus.Parameter, Species), Version))
         {}
 
         public static implicit operator CTympPMsgArg(DMOIB item)

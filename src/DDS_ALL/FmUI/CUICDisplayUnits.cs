@@ -30,7 +30,7 @@ namespace DDS_ALL.FmUI
         /// </summary>
         /// <param name="Species">.</param>
         public CUICDisplayUnits( Species Species )
-            : base( new WACPClassId( ClassFamily.Ui, ClassGenus.Config, Species ), 100 )
+            : base( new WACPClassId( ClassFamily.UI, ClassGenus.Configuration, Species ), 100 )
         {
         }
 
@@ -41,7 +41,7 @@ namespace DDS_ALL.FmUI
         /// Exists to allow mutable DMOIBs to be created.
         /// </remarks>
         public CUICDisplayUnits( IConvertible Species, ushort Version )
-            : base( new DMOIB( new WACPClassId( ClassFamily.Ui, ClassGenus.Config, Species ), Version ) )
+            : base( new DMOIB( new WACPClassId( ClassFamily.UI, ClassGenus.Configuration, Species ), Version ) )
         {
         }
 

@@ -31,7 +31,7 @@ namespace DDS_ALL.FmUI
         /// </summary>
         /// <param name="Species">.</param>
         public CUICKeyLock( Species Species )
-            : base( new WACPClassId( ClassFamily.Ui, ClassGenus.Config, Species ), 100 )
+            : base( new WACPClassId( ClassFamily.UI, ClassGenus.Configuration, Species ), 100 )
         {
         }
 
@@ -42,7 +42,7 @@ namespace DDS_ALL.FmUI
         /// Exists to allow mutable DMOIBs to be created.
         /// </remarks>
         public CUICKeyLock( IConvertible Species, ushort Version )
-            : base( new DMOIB( new WACPClassId( ClassFamily.Ui, ClassGenus.Config, Species ), Version ) )
+            : base( new DMOIB( new WACPClassId( ClassFamily.UI, ClassGenus.Configuration, Species ), Version ) )
         {
         }
 

@@ -31,7 +31,7 @@ namespace DDS_ALL.FmUI
         /// </summary>
         /// <param name="Species">.</param>
         public CUICStd( Species Species )
-            : base( new WACPClassId( ClassFamily.Ui, ClassGenus.Config, Species ), 103 )
+            : base( new WACPClassId( ClassFamily.UI, ClassGenus.Configuration, Species ), 103 )
         {
         }
 
@@ -42,7 +42,7 @@ namespace DDS_ALL.FmUI
         /// Exists to allow mutable DMOIBs to be created.
         /// </remarks>
         public CUICStd( IConvertible Species, ushort Version )
-            : base( new DMOIB( new WACPClassId( ClassFamily.Ui, ClassGenus.Config, Species ), Version ) )
+            : base( new DMOIB( new WACPClassId( ClassFamily.UI, ClassGenus.Configuration, Species ), Version ) )
         {
         }
 

@@ -30,7 +30,7 @@ namespace DDS_ALL.FmUI
         /// </summary>
         /// <param name="Species">.</param>
         public CUIDCalibration( Species Species )
-            : base( new WACPClassId( ClassFamily.Ui, ClassGenus.Description, Species ), 200 )
+            : base( new WACPClassId( ClassFamily.UI, ClassGenus.Data, Species ), 200 )
         {
         }
 
@@ -41,7 +41,7 @@ namespace DDS_ALL.FmUI
         /// Exists to allow mutable DMOIBs to be created.
         /// </remarks>
         public CUIDCalibration( IConvertible Species, ushort Version )
-            : base( new DMOIB( new WACPClassId( ClassFamily.Ui, ClassGenus.Description, Species ), Version ) )
+            : base( new DMOIB( new WACPClassId( ClassFamily.UI, ClassGenus.Data, Species ), Version ) )
         {
         }
 

@@ -23,10 +23,10 @@ namespace DDS_ALL.FmUI
             : base(wrap)
         {}
         public CUIDStd(Species Species)
-            : base(new WACPClassId(ClassFamily.CUI, ClassGenus.OBJECT, Species), 100)
+            : base(new WACPClassId(ClassFamily.UI, ClassGenus.Data, Species), 100)
         {}
         public CUIDStd(System.IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.CUI, ClassGenus.OBJECT, Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.UI, ClassGenus.Data, Species), Version))
         {}
 
         public static implicit operator CUIDStd(DMOIB item)

@@ -30,7 +30,7 @@ namespace DDS_ALL.FmUSER
         /// </summary>
         /// <param name="Species">.</param>
         public CUserDStd( Species Species )
-            : base( new WACPClassId( ClassFamily.User, ClassGenus.Description, Species ), 200 )
+            : base( new WACPClassId( ClassFamily.USER, ClassGenus.Data, Species ), 200 )
         {
         }
 
@@ -41,7 +41,7 @@ namespace DDS_ALL.FmUSER
         /// Exists to allow mutable DMOIBs to be created.
         /// </remarks>
         public CUserDStd( IConvertible Species, ushort Version )
-            : base( new DMOIB( new WACPClassId( ClassFamily.User, ClassGenus.Description, Species ), Version ) )
+            : base( new DMOIB( new WACPClassId( ClassFamily.USER, ClassGenus.Data, Species ), Version ) )
         {
         }
 

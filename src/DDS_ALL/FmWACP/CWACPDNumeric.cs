@@ -30,7 +30,7 @@ namespace DDS_ALL.FmWACP
         /// </summary>
         /// <param name="Species">.</param>
         public CWACPDNumeric( Species Species )
-            : base( new WACPClassId( ClassFamily.WacpData, ClassGenus.Numeric, Species ), 100 )
+            : base( new WACPClassId( ClassFamily.WACP, ClassGenus.Parameter, Species ), 100 )
         {
         }
 
@@ -41,7 +41,7 @@ namespace DDS_ALL.FmWACP
         /// Exists to allow mutable DMOIBs to be created.
         /// </remarks>
         public CWACPDNumeric( IConvertible Species, ushort Version )
-            : base( new DMOIB( new WACPClassId( ClassFamily.WacpData, ClassGenus.Numeric, Species ), Version ) )
+            : base( new DMOIB( new WACPClassId( ClassFamily.WACP, ClassGenus.Parameter, Species ), Version ) )
         {
         }
 

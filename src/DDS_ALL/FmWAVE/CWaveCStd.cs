@@ -30,7 +30,7 @@ namespace DDS_ALL.FmWAVE
         /// </summary>
         /// <param name="Species">.</param>
         public CWaveCStd( Species Species )
-            : base( new WACPClassId( ClassFamily.MoWave, ClassGenus.Config, Species ), 100 )
+            : base( new WACPClassId( ClassFamily.WAVE, ClassGenus.Configuration, Species ), 100 )
         {
         }
 
@@ -41,7 +41,7 @@ namespace DDS_ALL.FmWAVE
         /// Exists to allow mutable DMOIBs to be created.
         /// </remarks>
         public CWaveCStd( IConvertible Species, ushort Version )
-            : base( new DMOIB( new WACPClassId( ClassFamily.MoWave, ClassGenus.Config, Species ), Version ) )
+            : base( new DMOIB( new WACPClassId( ClassFamily.WAVE, ClassGenus.Configuration, Species ), Version ) )
         {
         }
 

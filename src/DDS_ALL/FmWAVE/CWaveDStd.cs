@@ -30,7 +30,7 @@ namespace DDS_ALL.FmWAVE
         /// </summary>
         /// <param name="Species">.</param>
         public CWaveDStd( Species Species )
-            : base( new WACPClassId( ClassFamily.MoWave, ClassGenus.Description, Species ), 200 )
+            : base( new WACPClassId( ClassFamily.WAVE, ClassGenus.Data, Species ), 200 )
         {
         }
 
@@ -41,7 +41,7 @@ namespace DDS_ALL.FmWAVE
         /// Exists to allow mutable DMOIBs to be created.
         /// </remarks>
         public CWaveDStd( IConvertible Species, ushort Version )
-            : base( new DMOIB( new WACPClassId( ClassFamily.MoWave, ClassGenus.Description, Species ), Version ) )
+            : base( new DMOIB( new WACPClassId( ClassFamily.WAVE, ClassGenus.Data, Species ), Version ) )
         {
         }
 

@@ -30,7 +30,7 @@ namespace DDS_ALL.FmWAVESAMPLE
         /// </summary>
         /// <param name="Species">.</param>
         public CWaveSampleAStd( Species Species )
-            : base( new WACPClassId( ClassFamily.MoWaveSample, ClassGenus.An, Species ), 201 )
+            : base( new WACPClassId( ClassFamily.WAVESAMPLE, ClassGenus.An, Species ), 201 )
         {
         }
 
@@ -41,7 +41,7 @@ namespace DDS_ALL.FmWAVESAMPLE
         /// Exists to allow mutable DMOIBs to be created.
         /// </remarks>
         public CWaveSampleAStd( IConvertible Species, ushort Version )
-            : base( new DMOIB( new WACPClassId( ClassFamily.MoWaveSample, ClassGenus.An, Species ), Version ) )
+            : base( new DMOIB( new WACPClassId( ClassFamily.WAVESAMPLE, ClassGenus.An, Species ), Version ) )
         {
         }
 

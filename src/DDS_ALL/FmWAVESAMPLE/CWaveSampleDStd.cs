@@ -124,11 +124,11 @@ namespace DDS_ALL.FmWAVESAMPLE
         }
 
         public CWaveSampleDStd(Species Species) : 
-                base(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.DATA, Species), ((ushort)(201))) {
+                base(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.Data, Species), ((ushort)(201))) {
         }
 
         public CWaveSampleDStd(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.DATA, Species), Version)) {
+                base(new DMOIB(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.Data, Species), Version)) {
         }
 
         private CWaveSampleDStd(DMOIB wrap) : 
@@ -345,11 +345,11 @@ namespace DDS_ALL.FmWAVESAMPLE
         }
 
         public CWaveSampleCStd(Species Species) : 
-                base(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.CONFIGURATION, Species), ((ushort)(201))) {
+                base(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.Configuration, Species), ((ushort)(201))) {
         }
 
         public CWaveSampleCStd(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.CONFIGURATION, Species), Version)) {
+                base(new DMOIB(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.Configuration, Species), Version)) {
         }
 
         private CWaveSampleCStd(DMOIB wrap) : 
@@ -562,11 +562,11 @@ namespace DDS_ALL.FmWAVESAMPLE
         }
 
         public CWaveSampleCRPDetect(Species Species) : 
-                base(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.CONFIGURATION, Species), ((ushort)(100))) {
+                base(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.Configuration, Species), ((ushort)(100))) {
         }
 
         public CWaveSampleCRPDetect(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.CONFIGURATION, Species), Version)) {
+                base(new DMOIB(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.Configuration, Species), Version)) {
         }
 
         private CWaveSampleCRPDetect(DMOIB wrap) : 
@@ -627,11 +627,11 @@ namespace DDS_ALL.FmWAVESAMPLE
         }
 
         public CWaveSamplePSelector(Species Species) : 
-                base(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.SELECTION, Species), ((ushort)(200))) {
+                base(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.Parameter, Species), ((ushort)(200))) {
         }
 
         public CWaveSamplePSelector(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.SELECTION, Species), Version)) {
+                base(new DMOIB(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.Parameter, Species), Version)) {
         }
 
         private CWaveSamplePSelector(DMOIB wrap) : 
@@ -686,11 +686,11 @@ namespace DDS_ALL.FmWAVESAMPLE
         }
 
         public CWaveSampleDExtStd(Species Species) : 
-                base(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.EXTENDEDSTANDARD, Species), ((ushort)(200))) {
+                base(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.ExtendedData, Species), ((ushort)(200))) {
         }
 
         public CWaveSampleDExtStd(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.EXTENDEDSTANDARD, Species), Version)) {
+                base(new DMOIB(new WACPClassId(ClassFamily.WAVESAMPLE, ClassGenus.ExtendedData, Species), Version)) {
         }
 
         private CWaveSampleDExtStd(DMOIB wrap) : 

@@ -39,11 +39,11 @@ namespace DDS_ALL.FmWEIGHT
         }
 
         public CWeightCStd(Species Species) : 
-                base(new WACPClassId(ClassFamily.WEIGHT, ClassGenus.CONFIGURATION, Species), ((ushort)(103))) {
+                base(new WACPClassId(ClassFamily.WEIGHT, ClassGenus.Configuration, Species), ((ushort)(103))) {
         }
 
         public CWeightCStd(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.WEIGHT, ClassGenus.CONFIGURATION, Species), Version)) {
+                base(new DMOIB(new WACPClassId(ClassFamily.WEIGHT, ClassGenus.Configuration, Species), Version)) {
         }
 
         private CWeightCStd(DMOIB wrap) : 

@@ -70,11 +70,11 @@ namespace DDS_ALL.FmWEIGHT
         }
 
         public CWeightDStd(Species Species) : 
-                base(new WACPClassId(ClassFamily.WEIGHT, ClassGenus.DATA, Species), ((ushort)(106))) {
+                base(new WACPClassId(ClassFamily.WEIGHT, ClassGenus.Data, Species), ((ushort)(106))) {
         }
 
         public CWeightDStd(System.IConvertible Species, ushort Version) : 
-                base(new DMOIB(new WACPClassId(ClassFamily.WEIGHT, ClassGenus.DATA, Species), Version)) {
+                base(new DMOIB(new WACPClassId(ClassFamily.WEIGHT, ClassGenus.Data, Species), Version)) {
         }
 
         private CWeightDStd(DMOIB wrap) : 
