@@ -92,10 +92,6 @@ namespace WACPAnalyzer
                         three.Info.state = (byte)Nano.ReadMachineState.MOIB_CLASSID_FAM2;
                         two.Info.state = (byte)Nano.ReadMachineState.MOIB_CLASSID_GENUS;
                         one.Info.state = (byte)Nano.ReadMachineState.MOIB_CLASSID_SPECIES;
-                        allItems[allItems.Count - 4] = four;
-                        allItems[allItems.Count - 3] = three;
-                        allItems[allItems.Count - 2] = two;
-                        allItems[allItems.Count - 1] = one;
                     }
                     allItems.Add(st);
 
@@ -104,11 +100,10 @@ namespace WACPAnalyzer
 
                     if (allItems.Count > 200)
                     {
-                        MethodInvoker show = delegate
+                        this.Invoke((MethodInvoker)delegate
                         {
                             this.byteBreakdown.Items.AddRange(allItems.ToArray());
-                        };
-                        this.Invoke(show);
+                        });
                         allItems.Clear();
                     }
                 }
@@ -151,9 +146,6 @@ namespace WACPAnalyzer
                 }
             }
             catch { }
-
-            State state = (State)byteBreakdown.SelectedItem;
-            Nano.ReadMachineState rmstate = (Nano.ReadMachineState)state.Info.state;
         }
 
         private void inputText_MouseUp(object sender, MouseEventArgs e)
@@ -217,7 +209,7 @@ namespace WACPAnalyzer
                 ((MOIB)item.Obj).ShowDialog();
         }
 
-        private void Form1_Shown(object sender, EventArgs e)
+        private void Analyzer_Shown(object sender, EventArgs e)
         {
             ParseText();
         }

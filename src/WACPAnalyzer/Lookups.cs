@@ -44,7 +44,7 @@ namespace WACPAnalyzer
         private static List<ObjDesc> GetAllObjs()
         {
             List<ObjDesc> items = new List<ObjDesc>();
-            List<string> hashset = new List<string>();
+            List<string> listed = new List<string>();
             foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
             {
                 try
@@ -59,9 +59,9 @@ namespace WACPAnalyzer
                                 var subtype = t.GetNestedType("Species");
                                 var enumName = Enum.GetName(subtype, cid.Class.Species);
                                 string desc = string.Format("Obj 0x{0:X8}: {1} ({2}, {3}, {4})", (int)cid.Class, t.Name, cid.Class.Family, cid.Class.Genus, enumName);
-                                if (hashset.Contains(desc))
+                                if (listed.Contains(desc))
                                     continue;
-                                hashset.Add(desc);
+                                listed.Add(desc);
                                 items.Add(new ObjDesc() { Name = desc, ClassId = cid.Class });
                             }
                         }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using WelchAllyn.IO.WACP;
 using System.IO;
-using WACPAnalyzer;
 using System.Text.RegularExpressions;
 
 namespace WACPAnalyzer
@@ -88,7 +87,7 @@ namespace WACPAnalyzer
 
         internal static DMOIB BackCreateMOIB(int start, byte[] source)
         {
-            return MOIB.Create(new List<byte>(source.Skip(start)).ToArray(), false);
+            return MOIB.Create(source.Skip(start).ToArray(), false);
         }
     }
 }
