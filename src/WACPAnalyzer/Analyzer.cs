@@ -206,7 +206,7 @@ namespace WACPAnalyzer
                 return;
             State item = byteBreakdown.SelectedItem as State;
             if (item.Obj != null)
-                ((MOIB)item.Obj).ShowDialog();
+                item.Obj.ShowDialog();
         }
 
         private void Analyzer_Shown(object sender, EventArgs e)

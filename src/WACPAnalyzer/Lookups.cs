@@ -93,7 +93,7 @@ namespace WACPAnalyzer
             ObjDesc obj = objList.SelectedItem as ObjDesc;
             if (obj == null)
                 return;
-            ((MOIB)new DMOIB(obj.ClassId)).ShowDialog();
+            new DMOIB(obj.ClassId).ShowDialog();
         }
     }
 }

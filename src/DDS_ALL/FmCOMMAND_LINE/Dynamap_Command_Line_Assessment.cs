@@ -115,7 +115,7 @@ namespace DDS_ALL.FmCOMMAND_LINE
         public ErrorCodeEnum ErrorCode
         {
             get { return (ErrorCodeEnum)(ushort)base[3]; }
-            set { base[3] = (ushort)(int)value; }
+            set { base[3] = (ushort)value; }
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace DDS_ALL.FmCOMMAND_LINE
         public DataFormatEnum DataFormat
         {
             get { return (DataFormatEnum)(ushort)base[0]; }
-            set { base[0] = (ushort)(int)value; }
+            set { base[0] = (ushort)value; }
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace DDS_ALL.FmCOMMAND_LINE
         public EndianessEnum Endianess
         {
             get { return (EndianessEnum)(ushort)base[1]; }
-            set { base[1] = (ushort)(int)value; }
+            set { base[1] = (ushort)value; }
         }
 
         /// <summary>
@@ -491,7 +491,7 @@ namespace DDS_ALL.FmCOMMAND_LINE
         public DataFormatEnum DataFormat
         {
             get { return (DataFormatEnum)(ushort)base[0]; }
-            set { base[0] = (ushort)(int)value; }
+            set { base[0] = (ushort)value; }
         }
 
         /// <summary>
@@ -685,7 +685,7 @@ namespace DDS_ALL.FmCO2
         public StatusEnum Status
         {
             get { return (StatusEnum)(ushort)base[0]; }
-            set { base[0] = (ushort)(int)value; }
+            set { base[0] = (ushort)value; }
         }
 
         /// <summary>
@@ -704,7 +704,7 @@ namespace DDS_ALL.FmCO2
         public SourceEnum Source
         {
             get { return (SourceEnum)(ushort)base[2]; }
-            set { base[2] = (ushort)(int)value; }
+            set { base[2] = (ushort)value; }
         }
 
         /// <summary>
@@ -714,7 +714,7 @@ namespace DDS_ALL.FmCO2
         public ModeEnum Mode
         {
             get { return (ModeEnum)(byte)base[3]; }
-            set { base[3] = (byte)(int)value; }
+            set { base[3] = (byte)value; }
         }
 
         /// <summary>
@@ -724,7 +724,7 @@ namespace DDS_ALL.FmCO2
         public MethodEnum Method
         {
             get { return (MethodEnum)(byte)base[4]; }
-            set { base[4] = (byte)(int)value; }
+            set { base[4] = (byte)value; }
         }
 
         /// <summary>
@@ -1137,7 +1137,7 @@ namespace DDS_ALL.FmCO2
         public MethodEnum Method
         {
             get { return (MethodEnum)(byte)base[1]; }
-            set { base[1] = (byte)(int)value; }
+            set { base[1] = (byte)value; }
         }
 
         /// <summary>

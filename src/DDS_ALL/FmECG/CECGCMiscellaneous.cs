@@ -8,8 +8,8 @@ namespace DDS_ALL.FmECG {
         private CECGCMiscellaneous( DMOIB wrap ) : base( wrap ) { }
         public CECGCMiscellaneous( Species Species ) : base( new WACPClassId( ClassFamily.ECG, ClassGenus.Configuration, Species ), 108 ) { }
         public CECGCMiscellaneous( System.IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.ECG, ClassGenus.Configuration, Species ), Version ) ) { }
-        public static implicit operator CECGCMiscellaneous( DMOIB item ) { return item == null ? (CECGCMiscellaneous)null : new CECGCMiscellaneous( item ); }
-        public static implicit operator DMOIB( CECGCMiscellaneous item ) { return item == null ? (DMOIB)null : new DMOIB( item ); }
+        public static implicit operator CECGCMiscellaneous( DMOIB item ) { return item == null ? null : new CECGCMiscellaneous( item ); }
+        public static implicit operator DMOIB( CECGCMiscellaneous item ) { return item == null ? null : new DMOIB( item ); }
 
         public static readonly WACPClassId DefaultClassId = MOIB.GetClassIds( typeof( CECGCMiscellaneous ) )[ 0 ].Class;
 
@@ -31,7 +31,7 @@ namespace DDS_ALL.FmECG {
         [MemberIndex( 0 )]
         public LeadConfigEnum LeadConfig {
             get { return (LeadConfigEnum)(ushort)this[ 0 ]; }
-            set { this[ 0 ] = (ushort)(int)value; }
+            set { this[ 0 ] = (ushort)value; }
         }// end [MemberIndex(0)]
 
         public enum MainsEnum {
@@ -43,7 +43,7 @@ namespace DDS_ALL.FmECG {
         [MemberIndex( 1 )]
         public MainsEnum Mains {
             get { return (MainsEnum)(ushort)this[ 1 ]; }
-            set { this[ 1 ] = (ushort)(int)value; }
+            set { this[ 1 ] = (ushort)value; }
         }// end [MemberIndex(1)]
 
         public enum AutoExportEnum {
@@ -57,7 +57,7 @@ namespace DDS_ALL.FmECG {
         [MemberIndex( 2 )]
         public AutoExportEnum AutoExport {
             get { return (AutoExportEnum)(ushort)this[ 2 ]; }
-            set { this[ 2 ] = (ushort)(int)value; }
+            set { this[ 2 ] = (ushort)value; }
         }// end [MemberIndex(2)]
 
         public enum ElectrodeLblEnum {
@@ -68,7 +68,7 @@ namespace DDS_ALL.FmECG {
         [MemberIndex( 3 )]
         public ElectrodeLblEnum ElectrodeLbl {
             get { return (ElectrodeLblEnum)(ushort)this[ 3 ]; }
-            set { this[ 3 ] = (ushort)(int)value; }
+            set { this[ 3 ] = (ushort)value; }
         }// end [MemberIndex(3)]
 
         public enum LeadTimingEnum {
@@ -79,7 +79,7 @@ namespace DDS_ALL.FmECG {
         [MemberIndex( 4 )]
         public LeadTimingEnum LeadTiming {
             get { return (LeadTimingEnum)(ushort)this[ 4 ]; }
-            set { this[ 4 ] = (ushort)(int)value; }
+            set { this[ 4 ] = (ushort)value; }
         }// end [MemberIndex(4)]
 
         public enum DefGainSettingEnum {
@@ -93,7 +93,7 @@ namespace DDS_ALL.FmECG {
         [MemberIndex( 5 )]
         public DefGainSettingEnum DefGainSetting {
             get { return (DefGainSettingEnum)(ushort)this[ 5 ]; }
-            set { this[ 5 ] = (ushort)(int)value; }
+            set { this[ 5 ] = (ushort)value; }
         }// end [MemberIndex(5)]
 
         [MemberIndex( 6 )]
@@ -140,7 +140,7 @@ namespace DDS_ALL.FmECG {
         [MemberIndex( 12 )]
         public ElectrodePlacementEnum ElectrodePlacement {
             get { return (ElectrodePlacementEnum)(ushort)this[ 12 ]; }
-            set { this[ 12 ] = (ushort)(int)value; }
+            set { this[ 12 ] = (ushort)value; }
         }// end [MemberIndex(12)]
 
         public enum QTcMethodEnum {
@@ -151,7 +151,7 @@ namespace DDS_ALL.FmECG {
         [MemberIndex( 13 )]
         public QTcMethodEnum QTcMethod {
             get { return (QTcMethodEnum)(ushort)this[ 13 ]; }
-            set { this[ 13 ] = (ushort)(int)value; }
+            set { this[ 13 ] = (ushort)value; }
         }// end [MemberIndex(13)]
 
         [MemberIndex( 14 )]

@@ -8,8 +8,8 @@ namespace DDS_ALL.FmERROR {
         private CErrDExtStd( DMOIB wrap ) : base( wrap ) { }
         public CErrDExtStd( Species Species ) : base( new WACPClassId( ClassFamily.ERROR, ClassGenus.ExtendedData, Species ), 200 ) { }
         public CErrDExtStd( System.IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.ERROR, ClassGenus.ExtendedData, Species ), Version ) ) { }
-        public static implicit operator CErrDExtStd( DMOIB item ) { return item == null ? (CErrDExtStd)null : new CErrDExtStd( item ); }
-        public static implicit operator DMOIB( CErrDExtStd item ) { return item == null ? (DMOIB)null : new DMOIB( item ); }
+        public static implicit operator CErrDExtStd( DMOIB item ) { return item == null ? null : new CErrDExtStd( item ); }
+        public static implicit operator DMOIB( CErrDExtStd item ) { return item == null ? null : new DMOIB( item ); }
 
         public static readonly WACPClassId DefaultClassId = MOIB.GetClassIds( typeof( CErrDExtStd ) )[ 0 ].Class;
 

@@ -8,8 +8,8 @@ namespace DDS_ALL.FmERROR {
         private CErrEStd( DMOIB wrap ) : base( wrap ) { }
         public CErrEStd( Species Species ) : base( new WACPClassId( ClassFamily.ERROR, ClassGenus.STANDARD, Species ), 122 ) { }
         public CErrEStd( System.IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.ERROR, ClassGenus.STANDARD, Species ), Version ) ) { }
-        public static implicit operator CErrEStd( DMOIB item ) { return item == null ? (CErrEStd)null : new CErrEStd( item ); }
-        public static implicit operator DMOIB( CErrEStd item ) { return item == null ? (DMOIB)null : new DMOIB( item ); }
+        public static implicit operator CErrEStd( DMOIB item ) { return item == null ? null : new CErrEStd( item ); }
+        public static implicit operator DMOIB( CErrEStd item ) { return item == null ? null : new DMOIB( item ); }
 
         public static readonly WACPClassId DefaultClassId = MOIB.GetClassIds( typeof( CErrEStd ) )[ 0 ].Class;
 

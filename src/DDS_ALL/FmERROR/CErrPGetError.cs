@@ -8,8 +8,8 @@ namespace DDS_ALL.FmERROR {
         private CErrPGetError( DMOIB wrap ) : base( wrap ) { }
         public CErrPGetError( Species Species ) : base( new WACPClassId( ClassFamily.ERROR, ClassGenus.Parameter, Species ), 100 ) { }
         public CErrPGetError( System.IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.ERROR, ClassGenus.Parameter, Species ), Version ) ) { }
-        public static implicit operator CErrPGetError( DMOIB item ) { return item == null ? (CErrPGetError)null : new CErrPGetError( item ); }
-        public static implicit operator DMOIB( CErrPGetError item ) { return item == null ? (DMOIB)null : new DMOIB( item ); }
+        public static implicit operator CErrPGetError( DMOIB item ) { return item == null ? null : new CErrPGetError( item ); }
+        public static implicit operator DMOIB( CErrPGetError item ) { return item == null ? null : new DMOIB( item ); }
 
         public static readonly WACPClassId DefaultClassId = MOIB.GetClassIds( typeof( CErrPGetError ) )[ 0 ].Class;
 

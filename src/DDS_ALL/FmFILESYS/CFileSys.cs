@@ -57,7 +57,7 @@ public class CFileSysDFil : WelchAllyn.IO.WACP.MOIB
 	public StorageMediumEnum StorageMedium
 	{
 		get{return (StorageMediumEnum)(ushort)base[1];}
-		set{base[1] = (ushort)(int)value;}
+		set{base[1] = (ushort)value;}
 	} /// <summary>Specifies a single or dual path name. Before a WriteF...</summary>
 	[WelchAllyn.IO.WACP.MemberIndex(2)]
 	public string FileName
@@ -144,7 +144,7 @@ public class CFileSysDFileDesc : WelchAllyn.IO.WACP.MOIB
 	public StorageMediumEnum StorageMedium
 	{
 		get{return (StorageMediumEnum)(ushort)base[2];}
-		set{base[2] = (ushort)(int)value;}
+		set{base[2] = (ushort)value;}
 	} /// <summary>Specifies a single name or a file.</summary>
 	[WelchAllyn.IO.WACP.MemberIndex(3)]
 	public string FileName

@@ -83,7 +83,7 @@ public class CHeightDStd : WelchAllyn.IO.WACP.MOIB
 	public StatusEnum Status
 	{
 		get{return (StatusEnum)(ushort)base[1];}
-		set{base[1] = (ushort)(int)value;}
+		set{base[1] = (ushort)value;}
 	} /// <summary>Height measurement</summary>
 	[WelchAllyn.IO.WACP.MemberIndex(2)]
 	public uint Height
@@ -95,25 +95,25 @@ public class CHeightDStd : WelchAllyn.IO.WACP.MOIB
 	public ExtStatusEnum ExtStatus
 	{
 		get{return (ExtStatusEnum)(ushort)base[3];}
-		set{base[3] = (ushort)(int)value;}
+		set{base[3] = (ushort)value;}
 	}
 	[WelchAllyn.IO.WACP.MemberIndex(4)]
 	public ModeEnum Mode
 	{
 		get{return (ModeEnum)(byte)base[4];}
-		set{base[4] = (byte)(int)value;}
+		set{base[4] = (byte)value;}
 	}
 	[WelchAllyn.IO.WACP.MemberIndex(5)]
 	public MethodEnum Method
 	{
 		get{return (MethodEnum)(byte)base[5];}
-		set{base[5] = (byte)(int)value;}
+		set{base[5] = (byte)value;}
 	}
 	[WelchAllyn.IO.WACP.MemberIndex(6)]
 	public SourceEnum Source
 	{
 		get{return (SourceEnum)(ushort)base[6];}
-		set{base[6] = (ushort)(int)value;}
+		set{base[6] = (ushort)value;}
 	}
 	#endregion
 }
@@ -189,7 +189,7 @@ public class CHeightCStd : WelchAllyn.IO.WACP.MOIB
 	public HeightDisplayUnitsEnum HeightDisplayUnits
 	{
 		get{return (HeightDisplayUnitsEnum)(ushort)base[2];}
-		set{base[2] = (ushort)(int)value;}
+		set{base[2] = (ushort)value;}
 	}
 	[WelchAllyn.IO.WACP.MemberIndex(3)]
 	public uint HeightDefault
@@ -201,7 +201,7 @@ public class CHeightCStd : WelchAllyn.IO.WACP.MOIB
 	public ExternalPortEnum ExternalPort
 	{
 		get{return (ExternalPortEnum)(ushort)base[4];}
-		set{base[4] = (ushort)(int)value;}
+		set{base[4] = (ushort)value;}
 	}
 	#endregion
 }

@@ -85,7 +85,7 @@ namespace DDS_ALL.FmHR
         public StatusEnum Status
         {
             get { return (StatusEnum)(UInt16)base[1]; }
-            set { base[1] = (UInt16)(int)value; }
+            set { base[1] = (UInt16)value; }
         }
 
 
@@ -99,7 +99,7 @@ namespace DDS_ALL.FmHR
         public ExtStatusEnum ExtStatus
         {
             get { return (ExtStatusEnum)(UInt16)base[2]; }
-            set { base[2] = (UInt16)(int)value; }
+            set { base[2] = (UInt16)value; }
         }
 
 
@@ -116,7 +116,7 @@ namespace DDS_ALL.FmHR
         public SourceEnum Source
         {
             get { return (SourceEnum)(UInt16)base[3]; }
-            set { base[3] = (UInt16)(int)value; }
+            set { base[3] = (UInt16)value; }
         }
 
 
@@ -130,7 +130,7 @@ namespace DDS_ALL.FmHR
         public ModeEnum Mode
         {
             get { return (ModeEnum)(byte)base[4]; }
-            set { base[4] = (byte)(int)value; }
+            set { base[4] = (byte)value; }
         }
 
 
@@ -147,7 +147,7 @@ namespace DDS_ALL.FmHR
         public MethodEnum Method
         {
             get { return (MethodEnum)(byte)base[5]; }
-            set { base[5] = (byte)(int)value; }
+            set { base[5] = (byte)value; }
         }
 
 

@@ -93,7 +93,7 @@ namespace DDS_ALL.FmINTERPRETATION
         public AlgorithmEnum Algorithm
         {
             get { return (AlgorithmEnum)(UInt16)base[2]; }
-            set { base[2] = (UInt16)(int)value; }
+            set { base[2] = (UInt16)value; }
         }
 
 

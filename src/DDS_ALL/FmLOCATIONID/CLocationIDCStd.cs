@@ -130,7 +130,7 @@ namespace DDS_ALL.FmLOCATIONID
         public SourceEnum Source
         {
             get { return (SourceEnum)(UInt16)base[6]; }
-            set { base[6] = (UInt16)(int)value; }
+            set { base[6] = (UInt16)value; }
         }
 
 

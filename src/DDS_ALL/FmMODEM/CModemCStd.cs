@@ -107,7 +107,7 @@ public class CModemCStd : MOIB
 	/// <para />TonePulseDial
 	/// </summary>
 	[MemberIndex(1)]
-	public TonePulseDialEnum TonePulseDial { get { return (TonePulseDialEnum)(ushort)this[1]; } set { this[1] = (ushort)(int)value; } }
+	public TonePulseDialEnum TonePulseDial { get { return (TonePulseDialEnum)(ushort)this[1]; } set { this[1] = (ushort)value; } }
 
 
 	/// <summary>
@@ -122,7 +122,7 @@ public class CModemCStd : MOIB
 	/// <para />DisableCallWaiting
 	/// </summary>
 	[MemberIndex(2)]
-	public DisableCallWaitingEnum DisableCallWaiting { get { return (DisableCallWaitingEnum)(ushort)this[2]; } set { this[2] = (ushort)(int)value; } }
+	public DisableCallWaitingEnum DisableCallWaiting { get { return (DisableCallWaitingEnum)(ushort)this[2]; } set { this[2] = (ushort)value; } }
 
 
 	/// <summary>

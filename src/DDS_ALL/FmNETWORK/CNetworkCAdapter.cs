@@ -109,7 +109,7 @@ public class CNetworkCAdapter : MOIB
 	/// <para />MediaState
 	/// </summary>
 	[MemberIndex(2)]
-	public MediaStateEnum MediaState { get { return (MediaStateEnum)(byte)this[2]; } set { this[2] = (byte)(int)value; } }
+	public MediaStateEnum MediaState { get { return (MediaStateEnum)(byte)this[2]; } set { this[2] = (byte)value; } }
 
 
 	/// <summary>

@@ -100,7 +100,7 @@ namespace DDS_ALL.FmNETWORK
         public StateEnum State
         {
             get { return (StateEnum) (byte) this[0]; }
-            set { this[0] = (byte) ((int) value); }
+            set { this[0] = (byte)value; }
         }
 
         [MemberIndex(1)]
@@ -135,7 +135,7 @@ namespace DDS_ALL.FmNETWORK
         public ConnectionTypeEnum ConnectionType
         {
             get { return (ConnectionTypeEnum) (byte) this[5]; }
-            set { this[5] = (byte) ((int) value); }
+            set { this[5] = (byte)value; }
         }
 
         [MemberIndex(6)]

@@ -153,7 +153,7 @@ public class CNetworkCEth : MOIB
 	/// <para />NetworkMode
 	/// </summary>
 	[MemberIndex(8)]
-	public NetworkModeEnum NetworkMode { get { return (NetworkModeEnum)(ushort)this[8]; } set { this[8] = (ushort)(int)value; } }
+	public NetworkModeEnum NetworkMode { get { return (NetworkModeEnum)(ushort)this[8]; } set { this[8] = (ushort)value; } }
 
 
 	/// <summary>

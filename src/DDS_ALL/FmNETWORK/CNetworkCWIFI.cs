@@ -156,56 +156,56 @@ namespace DDS_ALL.FmNETWORK
         public InstalledModuleEnum InstalledModule
         {
             get { return (InstalledModuleEnum) (ushort) this[2]; }
-            set { this[2] = (ushort) ((int) value); }
+            set { this[2] = (ushort)value; }
         }
 
         [MemberIndex(3)]
         public SecurityEnum Security
         {
             get { return (SecurityEnum) (ushort) this[3]; }
-            set { this[3] = (ushort) ((int) value); }
+            set { this[3] = (ushort)value; }
         }
 
         [MemberIndex(4)]
         public ChannelEnum Channel
         {
             get { return (ChannelEnum) (ushort) this[4]; }
-            set { this[4] = (ushort) ((int) value); }
+            set { this[4] = (ushort)value; }
         }
 
         [MemberIndex(5)]
         public ModeEnum Mode
         {
             get { return (ModeEnum) (ushort) this[5]; }
-            set { this[5] = (ushort) ((int) value); }
+            set { this[5] = (ushort)value; }
         }
 
         [MemberIndex(6)]
         public ExternalPortEnum ExternalPort
         {
             get { return (ExternalPortEnum) (ushort) this[6]; }
-            set { this[6] = (ushort) ((int) value); }
+            set { this[6] = (ushort)value; }
         }
 
         [MemberIndex(7)]
         public AuthenticationModeEnum AuthenticationMode
         {
             get { return (AuthenticationModeEnum) (ushort) this[7]; }
-            set { this[7] = (ushort) ((int) value); }
+            set { this[7] = (ushort)value; }
         }
 
         [MemberIndex(8)]
         public AuthenticationTypeEnum AuthenticationType
         {
             get { return (AuthenticationTypeEnum) (ushort) this[8]; }
-            set { this[8] = (ushort) ((int) value); }
+            set { this[8] = (ushort)value; }
         }
 
         [MemberIndex(9)]
         public EncryptionKeySizeEnum EncryptionKeySize
         {
             get { return (EncryptionKeySizeEnum) (ushort) this[9]; }
-            set { this[9] = (ushort) ((int) value); }
+            set { this[9] = (ushort)value; }
         }
 
         [MemberIndex(10)]

@@ -66,7 +66,7 @@ namespace DDS_ALL.FmNETWORK
         public ConnectionTypeEnum ConnectionType
         {
             get { return (ConnectionTypeEnum) (ushort) this[0]; }
-            set { this[0] = (ushort) ((int) value); }
+            set { this[0] = (ushort)value; }
         }
 
         [MemberIndex(1)]

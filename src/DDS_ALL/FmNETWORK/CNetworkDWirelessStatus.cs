@@ -69,7 +69,7 @@ namespace DDS_ALL.FmNETWORK
         public StatusEnum Status
         {
             get { return (StatusEnum) (ushort) this[0]; }
-            set { this[0] = (ushort) ((int) value); }
+            set { this[0] = (ushort)value; }
         }
 
         [MemberIndex(1)]

@@ -116,7 +116,7 @@ namespace DDS_ALL.FmNIBP
         public dfltPatientModeEnum dfltPatientMode
         {
             get { return (dfltPatientModeEnum)(int)(SByte)this[5]; }
-            set { this[5] = (SByte)(int)value; }
+            set { this[5] = (SByte)value; }
         }
 
         [MemberIndex(6)]

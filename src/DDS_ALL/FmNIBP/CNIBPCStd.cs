@@ -24,7 +24,7 @@ namespace DDS_ALL.FmNIBP
         {
         }
         private CNIBPCStd(DMOIB wrap)
-            : base((MOIB)wrap)
+            : base(wrap)
         {
         }
         public CNIBPCStd(CNIBPCStd.Species Species)
@@ -53,13 +53,13 @@ namespace DDS_ALL.FmNIBP
         [MemberIndex(0)]
         public CNIBPCStd.DisplayUnitsEnum DisplayUnits
         {
-            get { return (CNIBPCStd.DisplayUnitsEnum)((ushort)(object)base[0]); }
+            get { return (CNIBPCStd.DisplayUnitsEnum)((ushort)base[0]); }
             set { base[0] = (ushort)value; }
         }
         [MemberIndex(1)]
         public CNIBPCStd.MAPDisplayEnum MAPDisplay
         {
-            get { return (CNIBPCStd.MAPDisplayEnum)((byte)(object)base[1]); }
+            get { return (CNIBPCStd.MAPDisplayEnum)((byte)base[1]); }
             set { base[1] = (byte)value; }
         }
         

@@ -44,7 +44,7 @@ namespace DDS_ALL.FmNIBP
         {
         }
         private CNIBPDDataModified(DMOIB wrap)
-            : base((MOIB)wrap)
+            : base(wrap)
         {
         }
         public CNIBPDDataModified(CNIBPDDataModified.Species Species)
@@ -79,49 +79,49 @@ namespace DDS_ALL.FmNIBP
         [MemberIndex(1)]
         public CNIBPDDataModified.StatusEnum Status
         {
-            get { return (CNIBPDDataModified.StatusEnum)((ushort)(object)base[1]); }
+            get { return (CNIBPDDataModified.StatusEnum)((ushort)base[1]); }
             set { base[1] = (ushort)value; }
         }
         [MemberIndex(2)]
         public System.DateTime STime
         {
-            get { return (System.DateTime)(object)base[2]; }
+            get { return (System.DateTime)base[2]; }
             set { base[2] = (value); }
         }
         [MemberIndex(3)]
         public CNIBPDDataModified.ModeEnum Mode
         {
-            get { return (CNIBPDDataModified.ModeEnum)((byte)(object)base[3]); }
+            get { return (CNIBPDDataModified.ModeEnum)((byte)base[3]); }
             set { base[3] = (byte)value; }
         }
         [MemberIndex(4)]
         public CNIBPDDataModified.PatientPositionEnum PatientPosition
         {
-            get { return (CNIBPDDataModified.PatientPositionEnum)((ushort)(object)base[4]); }
+            get { return (CNIBPDDataModified.PatientPositionEnum)((ushort)base[4]); }
             set { base[4] = (ushort)value; }
         }
         [MemberIndex(5)]
         public CNIBPDDataModified.CuffSizeEnum CuffSize
         {
-            get { return (CNIBPDDataModified.CuffSizeEnum)((ushort)(object)base[5]); }
+            get { return (CNIBPDDataModified.CuffSizeEnum)((ushort)base[5]); }
             set { base[5] = (ushort)value; }
         }
         [MemberIndex(6)]
         public CNIBPDDataModified.CuffLocationEnum CuffLocation
         {
-            get { return (CNIBPDDataModified.CuffLocationEnum)((ushort)(object)base[6]); }
+            get { return (CNIBPDDataModified.CuffLocationEnum)((ushort)base[6]); }
             set { base[6] = (ushort)value; }
         }
         [MemberIndex(7)]
         public CNIBPDDataModified.SourceEnum Source
         {
-            get { return (CNIBPDDataModified.SourceEnum)((ushort)(object)base[7]); }
+            get { return (CNIBPDDataModified.SourceEnum)((ushort)base[7]); }
             set { base[7] = (ushort)value; }
         }
         [MemberIndex(8)]
         public CNIBPDDataModified.MethodEnum Method
         {
-            get { return (CNIBPDDataModified.MethodEnum)((byte)(object)base[8]); }
+            get { return (CNIBPDDataModified.MethodEnum)((byte)base[8]); }
             set { base[8] = (byte)value; }
         }
 

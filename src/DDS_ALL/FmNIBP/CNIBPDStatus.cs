@@ -99,7 +99,7 @@ namespace DDS_ALL.FmNIBP
         public moduleStateEnum moduleState
         {
             get { return (moduleStateEnum) (ushort) this[0]; }
-            set { this[0] = (ushort) ((int) value); }
+            set { this[0] = (ushort)value; }
         }
 
         [MemberIndex(1)]
@@ -120,7 +120,7 @@ namespace DDS_ALL.FmNIBP
         public safetyStatesEnum safetyStates
         {
             get { return (safetyStatesEnum) (ushort) this[3]; }
-            set { this[3] = (ushort) ((int) value); }
+            set { this[3] = (ushort)value; }
         }
 
         [MemberIndex(4)]
@@ -148,7 +148,7 @@ namespace DDS_ALL.FmNIBP
         public statusTypeEnum statusType
         {
             get { return (statusTypeEnum) (short) this[7]; }
-            set { this[7] = (short) ((int) value); }
+            set { this[7] = (short)value; }
         }
     }
 }

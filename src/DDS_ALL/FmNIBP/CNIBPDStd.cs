@@ -36,7 +36,7 @@ namespace DDS_ALL.FmNIBP
         {
         }
         private CNIBPDStd(DMOIB wrap)
-            : base((MOIB)wrap)
+            : base(wrap)
         {
         }
         public CNIBPDStd(CNIBPDStd.Species Species)
@@ -65,61 +65,61 @@ namespace DDS_ALL.FmNIBP
         [MemberIndex(0)]
         public DateTime STime
         {
-            get { return (DateTime)(object)base[0]; }
+            get { return (DateTime)base[0]; }
             set { base[0] = (value); }
         }
         [MemberIndex(1)]
         public CNIBPDStd.StatusEnum Status
         {
-            get { return (CNIBPDStd.StatusEnum)((ushort)(object)base[1]); }
+            get { return (CNIBPDStd.StatusEnum)((ushort)base[1]); }
             set { base[1] = (ushort)value; }
         }
         [MemberIndex(2)]
         public short Systolic
         {
-            get { return (short)(object)base[2]; }
+            get { return (short)base[2]; }
             set { base[2] = (value); }
         }
         [MemberIndex(3)]
         public short Diastolic
         {
-            get { return (short)(object)base[3]; }
+            get { return (short)base[3]; }
             set { base[3] = (value); }
         }
         [MemberIndex(4)]
         public short MAP
         {
-            get { return (short)(object)base[4]; }
+            get { return (short)base[4]; }
             set { base[4] = (value); }
         }
         [MemberIndex(5)]
         public ushort HR
         {
-            get { return (ushort)(object)base[5]; }
+            get { return (ushort)base[5]; }
             set { base[5] = (value); }
         }
         [MemberIndex(6)]
         public CNIBPDStd.ExtStatusEnum ExtStatus
         {
-            get { return (CNIBPDStd.ExtStatusEnum)((ushort)(object)base[6]); }
+            get { return (CNIBPDStd.ExtStatusEnum)((ushort)base[6]); }
             set { base[6] = (ushort)value; }
         }
         [MemberIndex(7)]
         public CNIBPDStd.SourceEnum Source
         {
-            get { return (CNIBPDStd.SourceEnum)((ushort)(object)base[7]); }
+            get { return (CNIBPDStd.SourceEnum)((ushort)base[7]); }
             set { base[7] = (ushort)value; }
         }
         [MemberIndex(8)]
         public CNIBPDStd.ModeEnum Mode
         {
-            get { return (CNIBPDStd.ModeEnum)((byte)(object)base[8]); }
+            get { return (CNIBPDStd.ModeEnum)((byte)base[8]); }
             set { base[8] = (byte)value; }
         }
         [MemberIndex(9)]
         public CNIBPDStd.MethodEnum Method
         {
-            get { return (CNIBPDStd.MethodEnum)((byte)(object)base[9]); }
+            get { return (CNIBPDStd.MethodEnum)((byte)base[9]); }
             set { base[9] = (byte)value; }
         }        
 

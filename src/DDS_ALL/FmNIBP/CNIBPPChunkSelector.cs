@@ -16,7 +16,7 @@ namespace DDS_ALL.FmNIBP
         {
         }
         private CNIBPPChunkSelector(DMOIB wrap)
-            : base((MOIB)wrap)
+            : base(wrap)
         {
         }
         public CNIBPPChunkSelector(CNIBPPChunkSelector.Species Species)
@@ -45,13 +45,13 @@ namespace DDS_ALL.FmNIBP
         [MemberIndex(0)]
         public uint chunk
         {
-            get { return (uint)(object)base[0]; }
+            get { return (uint)base[0]; }
             set { base[0] = (value); }
         }
         [MemberIndex(1)]
         public uint index
         {
-            get { return (uint)(object)base[1]; }
+            get { return (uint)base[1]; }
             set { base[1] = (value); }
         }
 

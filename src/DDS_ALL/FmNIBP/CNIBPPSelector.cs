@@ -16,7 +16,7 @@ namespace DDS_ALL.FmNIBP
         {
         }
         private CNIBPPSelector(DMOIB wrap)
-            : base((MOIB)wrap)
+            : base(wrap)
         {
         }
         public CNIBPPSelector(CNIBPPSelector.Species Species)
@@ -45,7 +45,7 @@ namespace DDS_ALL.FmNIBP
         [MemberIndex(0)]
         public uint Value
         {
-            get { return (uint)(object)base[0]; }
+            get { return (uint)base[0]; }
             set { base[0] = (value); }
         }
 

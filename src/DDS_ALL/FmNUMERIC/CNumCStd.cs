@@ -28,7 +28,7 @@ namespace DDS_ALL.FmNUMERIC
         {
         }
         private CNumCStd(DMOIB wrap)
-            : base((MOIB)wrap)
+            : base(wrap)
         {
         }
         public CNumCStd(CNumCStd.Species Species)
@@ -57,25 +57,25 @@ namespace DDS_ALL.FmNUMERIC
         [MemberIndex(0)]
         public short OverRange
         {
-            get { return (short)(object)base[0]; }
+            get { return (short)base[0]; }
             set { base[0] = (value); }
         }
         [MemberIndex(1)]
         public short UnderRange
         {
-            get { return (short)(object)base[1]; }
+            get { return (short)base[1]; }
             set { base[1] = (value); }
         }
         [MemberIndex(2)]
         public short UpperLimitAlarm
         {
-            get { return (short)(object)base[2]; }
+            get { return (short)base[2]; }
             set { base[2] = (value); }
         }
         [MemberIndex(3)]
         public short LowerLimitAlarm
         {
-            get { return (short)(object)base[3]; }
+            get { return (short)base[3]; }
             set { base[3] = (value); }
         }
 
@@ -86,13 +86,13 @@ namespace DDS_ALL.FmNUMERIC
         [MemberIndex(5)]
         public CNumCStd.UpperLimitAlarmStateEnum UpperLimitAlarmState
         {
-            get { return (CNumCStd.UpperLimitAlarmStateEnum)((byte)(object)base[5]); }
+            get { return (CNumCStd.UpperLimitAlarmStateEnum)((byte)base[5]); }
             set { base[5] = (byte)value; }
         }
         [MemberIndex(6)]
         public CNumCStd.LowerLimitAlarmStateEnum LowerLimitAlarmState
         {
-            get { return (CNumCStd.LowerLimitAlarmStateEnum)((byte)(object)base[6]); }
+            get { return (CNumCStd.LowerLimitAlarmStateEnum)((byte)base[6]); }
             set { base[6] = (byte)value; }
         }
         

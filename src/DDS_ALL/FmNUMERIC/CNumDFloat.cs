@@ -20,7 +20,7 @@ namespace DDS_ALL.FmNUMERIC
         {
         }
         private CNumDFloat(DMOIB wrap)
-            : base((MOIB)wrap)
+            : base(wrap)
         {
         }
         public CNumDFloat(CNumDFloat.Species Species)
@@ -49,7 +49,7 @@ namespace DDS_ALL.FmNUMERIC
         [MemberIndex(0)]
         public float Value
         {
-            get { return (float)(object)base[0]; }
+            get { return (float)base[0]; }
             set { base[0] = (value); }
         }
 

@@ -20,7 +20,7 @@ namespace DDS_ALL.FmNUMERIC
         {
         }
         private CNumDStd(DMOIB wrap)
-            : base((MOIB)wrap)
+            : base(wrap)
         {
         }
         public CNumDStd(CNumDStd.Species Species)
@@ -49,7 +49,7 @@ namespace DDS_ALL.FmNUMERIC
         [MemberIndex(0)]
         public short Value
         {
-            get { return (short)(object)base[0]; }
+            get { return (short)base[0]; }
             set { base[0] = (value); }
         }
 

@@ -91,7 +91,7 @@ namespace DDS_ALL.FmPRINTER {
 				return (PrinterPaperEnum) ((ushort) this[1]);
 			}
 			set{
-				this[1] = (ushort) ((int)value);
+				this[1] = (ushort)value;
 			}
 		}
 
@@ -119,7 +119,7 @@ namespace DDS_ALL.FmPRINTER {
 				return (PrinterTypeEnum) ((ushort) this[3]);
 			}
 			set{
-				this[3] = (ushort) ((int)value);
+				this[3] = (ushort)value;
 			}
 		}
 

@@ -78,7 +78,7 @@ namespace DDS_ALL.FmRECORD
 				return (SaveMethodEnum) ((ushort) this[0]);
 			}
 			set{
-				this[0] = (ushort) ((int)value);
+				this[0] = (ushort)value;
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace DDS_ALL.FmRECORD
 				return (OverwriteActionEnum) ((ushort) this[2]);
 			}
 			set{
-				this[2] = (ushort) ((int)value);
+				this[2] = (ushort)value;
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace DDS_ALL.FmRECORD
 				return (SendMethodEnum) ((ushort) this[4]);
 			}
 			set{
-				this[4] = (ushort) ((int)value);
+				this[4] = (ushort)value;
 			}
 		}
 
@@ -148,7 +148,7 @@ namespace DDS_ALL.FmRECORD
 				return (SendMediaEnum) ((ushort) this[5]);
 			}
 			set{
-				this[5] = (ushort) ((int)value);
+				this[5] = (ushort)value;
 			}
 		}
 

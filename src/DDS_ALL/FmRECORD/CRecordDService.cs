@@ -80,7 +80,7 @@ namespace DDS_ALL.FmRECORD {
 				return (ServiceIDEnum) ((ushort) this[0]);
 			}
 			set{
-				this[0] = (ushort) ((int)value);
+				this[0] = (ushort)value;
 			}
 		}
 

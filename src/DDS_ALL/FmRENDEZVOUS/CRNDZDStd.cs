@@ -12,13 +12,13 @@ public class CRNDZDStd : MOIB
 	}
 
 	public CRNDZDStd() : this( Species.SpSTANDARD ) {}
-	private CRNDZDStd( DMOIB wrap ) : base( (MOIB)wrap ) {}
+	private CRNDZDStd( DMOIB wrap ) : base( wrap ) {}
 	public CRNDZDStd( Species Species ) : base( new WACPClassId( ClassFamily.Rendezvous, ClassGenus.Data, Species ), 101 ) {}
 	public CRNDZDStd( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.Rendezvous, ClassGenus.Data, Species ), Version ) ) {}
 	public static implicit operator CRNDZDStd( DMOIB item )
-		{ return (CRNDZDStd)( item == null ? (CRNDZDStd)null : new CRNDZDStd( item ) ); }
+		{ return item == null ? null : new CRNDZDStd( item ); }
 	public static implicit operator DMOIB( CRNDZDStd item )
-		{ return (DMOIB)( item == null ? (DMOIB)null : new DMOIB( (MOIB)item ) ); }
+		{ return item == null ? null : new DMOIB( item ); }
 	public override string ObjectClassName { get { return "CRNDZDStd"; } }
 	[MemberIndexAttribute(0)] public byte[] DeviceGUID { get { return (byte[])this[0]; } set { this[0] = value; } }
 	[MemberIndexAttribute(1)] public ushort DDSVersion { get { return (ushort)this[1]; } set { this[1] = value; } }

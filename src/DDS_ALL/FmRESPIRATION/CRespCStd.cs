@@ -12,13 +12,13 @@ public class CRespCStd : MOIB
 	}
 
 	public CRespCStd() : this( Species.SpSTANDARD ) {}
-	private CRespCStd( DMOIB wrap ) : base( (MOIB)wrap ) {}
+	private CRespCStd( DMOIB wrap ) : base( wrap ) {}
 	public CRespCStd( Species Species ) : base( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Configuration, Species ), 100 ) {}
 	public CRespCStd( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Configuration, Species ), Version ) ) {}
 	public static implicit operator CRespCStd( DMOIB item )
-		{ return (CRespCStd)( item == null ? (CRespCStd)null : new CRespCStd( item ) ); }
+		{ return item == null ? null : new CRespCStd( item ); }
 	public static implicit operator DMOIB( CRespCStd item )
-		{ return (DMOIB)( item == null ? (DMOIB)null : new DMOIB( (MOIB)item ) ); }
+		{ return item == null ? null : new DMOIB( item ); }
 	public override string ObjectClassName { get { return "CRespCStd"; } }
 	[MemberIndexAttribute(0)] public Boolean Enabled { get { return (byte)this[0] != 0; } set { this[0] = (byte)( value ? 1 : 0 ); } }
 

@@ -58,20 +58,20 @@ public class CRespDData : MOIB
 	}
 
 	public CRespDData() : this( Species.SpDATA ) {}
-	private CRespDData( DMOIB wrap ) : base( (MOIB)wrap ) {}
+	private CRespDData( DMOIB wrap ) : base( wrap ) {}
 	public CRespDData( Species Species ) : base( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Data, Species ), 105 ) {}
 	public CRespDData( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Data, Species ), Version ) ) {}
 	public static implicit operator CRespDData( DMOIB item )
-		{ return (CRespDData)( item == null ? (CRespDData)null : new CRespDData( item ) ); }
+		{ return item == null ? null : new CRespDData( item ); }
 	public static implicit operator DMOIB( CRespDData item )
-		{ return (DMOIB)( item == null ? (DMOIB)null : new DMOIB( (MOIB)item ) ); }
+		{ return item == null ? null : new DMOIB( item ); }
 	public override string ObjectClassName { get { return "CRespDData"; } }
 	[MemberIndexAttribute(0)] public DateTime STime { get { return (DateTime)this[0]; } set { this[0] = value; } }
-	[MemberIndexAttribute(1)] public StatusEnum Status { get { return (StatusEnum)(ushort)this[1]; } set { this[1] = (ushort)(int)value; } }
-	[MemberIndexAttribute(2)] public ExtStatusEnum ExtStatus { get { return (ExtStatusEnum)(ushort)this[2]; } set { this[2] = (ushort)(int)value; } }
-	[MemberIndexAttribute(3)] public SourceEnum Source { get { return (SourceEnum)(ushort)this[3]; } set { this[3] = (ushort)(int)value; } }
-	[MemberIndexAttribute(4)] public ModeEnum Mode { get { return (ModeEnum)(byte)this[4]; } set { this[4] = (byte)(int)value; } }
-	[MemberIndexAttribute(5)] public MethodEnum Method { get { return (MethodEnum)(byte)this[5]; } set { this[5] = (byte)(int)value; } }
+	[MemberIndexAttribute(1)] public StatusEnum Status { get { return (StatusEnum)(ushort)this[1]; } set { this[1] = (ushort)value; } }
+	[MemberIndexAttribute(2)] public ExtStatusEnum ExtStatus { get { return (ExtStatusEnum)(ushort)this[2]; } set { this[2] = (ushort)value; } }
+	[MemberIndexAttribute(3)] public SourceEnum Source { get { return (SourceEnum)(ushort)this[3]; } set { this[3] = (ushort)value; } }
+	[MemberIndexAttribute(4)] public ModeEnum Mode { get { return (ModeEnum)(byte)this[4]; } set { this[4] = (byte)value; } }
+	[MemberIndexAttribute(5)] public MethodEnum Method { get { return (MethodEnum)(byte)this[5]; } set { this[5] = (byte)value; } }
 	[MemberIndexAttribute(6)] public CNumDStd Respiration { get { return (CNumDStd)( this[6] as DMOIB ); } set { this[6] = value; } }
 	[MemberIndexAttribute(7)] public CNumDStd Confidence { get { return (CNumDStd)( this[7] as DMOIB ); } set { this[7] = value; } }
 	[MemberIndexAttribute(8)] public CNumDStd BreathToBreathTime { get { return (CNumDStd)( this[8] as DMOIB ); } set { this[8] = value; } }

@@ -42,20 +42,20 @@ public class CRespDStd : MOIB
 	}
 
 	public CRespDStd() : this( Species.SpSTANDARD ) {}
-	private CRespDStd( DMOIB wrap ) : base( (MOIB)wrap ) {}
+	private CRespDStd( DMOIB wrap ) : base( wrap ) {}
 	public CRespDStd( Species Species ) : base( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Data, Species ), 100 ) {}
 	public CRespDStd( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Data, Species ), Version ) ) {}
 	public static implicit operator CRespDStd( DMOIB item )
-		{ return (CRespDStd)( item == null ? (CRespDStd)null : new CRespDStd( item ) ); }
+		{ return item == null ? null : new CRespDStd( item ); }
 	public static implicit operator DMOIB( CRespDStd item )
-		{ return (DMOIB)( item == null ? (DMOIB)null : new DMOIB( (MOIB)item ) ); }
+		{ return item == null ? null : new DMOIB( item ); }
 	public override string ObjectClassName { get { return "CRespDStd"; } }
 	[MemberIndexAttribute(0)] public DateTime STime { get { return (DateTime)this[0]; } set { this[0] = value; } }
-	[MemberIndexAttribute(1)] public StatusEnum Status { get { return (StatusEnum)(ushort)this[1]; } set { this[1] = (ushort)(int)value; } }
-	[MemberIndexAttribute(2)] public ExtStatusEnum ExtStatus { get { return (ExtStatusEnum)(ushort)this[2]; } set { this[2] = (ushort)(int)value; } }
-	[MemberIndexAttribute(3)] public SourceEnum Source { get { return (SourceEnum)(ushort)this[3]; } set { this[3] = (ushort)(int)value; } }
-	[MemberIndexAttribute(4)] public ModeEnum Mode { get { return (ModeEnum)(byte)this[4]; } set { this[4] = (byte)(int)value; } }
-	[MemberIndexAttribute(5)] public MethodEnum Method { get { return (MethodEnum)(byte)this[5]; } set { this[5] = (byte)(int)value; } }
+	[MemberIndexAttribute(1)] public StatusEnum Status { get { return (StatusEnum)(ushort)this[1]; } set { this[1] = (ushort)value; } }
+	[MemberIndexAttribute(2)] public ExtStatusEnum ExtStatus { get { return (ExtStatusEnum)(ushort)this[2]; } set { this[2] = (ushort)value; } }
+	[MemberIndexAttribute(3)] public SourceEnum Source { get { return (SourceEnum)(ushort)this[3]; } set { this[3] = (ushort)value; } }
+	[MemberIndexAttribute(4)] public ModeEnum Mode { get { return (ModeEnum)(byte)this[4]; } set { this[4] = (byte)value; } }
+	[MemberIndexAttribute(5)] public MethodEnum Method { get { return (MethodEnum)(byte)this[5]; } set { this[5] = (byte)value; } }
 	[MemberIndexAttribute(6)] public byte Respiration { get { return (byte)this[6]; } set { this[6] = value; } }
 
 	public static readonly WACPClassId DefaultClassId = MOIB.GetClassIds( typeof( CRespDStd ) )[0].Class;

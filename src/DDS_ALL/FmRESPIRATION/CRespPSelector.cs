@@ -12,13 +12,13 @@ public class CRespPSelector : MOIB
 	}
 
 	public CRespPSelector() : this( Species.SpSELECTOR ) {}
-	private CRespPSelector( DMOIB wrap ) : base( (MOIB)wrap ) {}
+	private CRespPSelector( DMOIB wrap ) : base( wrap ) {}
 	public CRespPSelector( Species Species ) : base( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Parameter, Species ), 200 ) {}
 	public CRespPSelector( IConvertible Species, ushort Version ) : base( new DMOIB( new WACPClassId( ClassFamily.RESPIRATION, ClassGenus.Parameter, Species ), Version ) ) {}
 	public static implicit operator CRespPSelector( DMOIB item )
-		{ return (CRespPSelector)( item == null ? (CRespPSelector)null : new CRespPSelector( item ) ); }
+		{ return item == null ? null : new CRespPSelector( item ); }
 	public static implicit operator DMOIB( CRespPSelector item )
-		{ return (DMOIB)( item == null ? (DMOIB)null : new DMOIB( (MOIB)item ) ); }
+		{ return item == null ? null : new DMOIB( item ); }
 	public override string ObjectClassName { get { return "CRespPSelector"; } }
 	[MemberIndexAttribute(0)] public uint Value { get { return (uint)this[0]; } set { this[0] = value; } }
 

@@ -172,11 +172,11 @@ namespace DDS_ALL.FmWAVESAMPLE
         }
 
         public static implicit operator CWaveSampleDStd(DMOIB item) {
-            return (item == null ? (CWaveSampleDStd)null : new CWaveSampleDStd(item));
+            return item == null ? null : new CWaveSampleDStd(item);
         }
 
         public static implicit operator DMOIB(CWaveSampleDStd item) {
-            return (item == null ? (DMOIB)null : new DMOIB(item));
+            return item == null ? null : new DMOIB(item);
         }
     }
 }
@@ -533,11 +533,11 @@ namespace DDS_ALL.FmWAVESAMPLE
         }
 
         public static implicit operator CWaveSampleCStd(DMOIB item) {
-            return (item == null ? (CWaveSampleCStd)null : new CWaveSampleCStd(item));
+            return item == null ? null : new CWaveSampleCStd(item);
         }
 
         public static implicit operator DMOIB(CWaveSampleCStd item) {
-            return (item == null ? (DMOIB)null : new DMOIB(item));
+            return item == null ? null : new DMOIB(item);
         }
     }
 }
@@ -600,11 +600,11 @@ namespace DDS_ALL.FmWAVESAMPLE
         }
 
         public static implicit operator CWaveSampleCRPDetect(DMOIB item) {
-            return (item == null ? (CWaveSampleCRPDetect)null : new CWaveSampleCRPDetect(item));
+            return item == null ? null : new CWaveSampleCRPDetect(item);
         }
 
         public static implicit operator DMOIB(CWaveSampleCRPDetect item) {
-            return (item == null ? (DMOIB)null : new DMOIB(item));
+            return item == null ? null : new DMOIB(item);
         }
     }
 }
@@ -655,11 +655,11 @@ namespace DDS_ALL.FmWAVESAMPLE
         }
 
         public static implicit operator CWaveSamplePSelector(DMOIB item) {
-            return (item == null ? (CWaveSamplePSelector)null : new CWaveSamplePSelector(item));
+            return item == null ? null : new CWaveSamplePSelector(item);
         }
 
         public static implicit operator DMOIB(CWaveSamplePSelector item) {
-            return (item == null ? (DMOIB)null : new DMOIB(item));
+            return item == null ? null : new DMOIB(item);
         }
     }
 }
@@ -714,11 +714,11 @@ namespace DDS_ALL.FmWAVESAMPLE
         }
 
         public static implicit operator CWaveSampleDExtStd(DMOIB item) {
-            return (item == null ? (CWaveSampleDExtStd)null : new CWaveSampleDExtStd(item));
+            return item == null ? null : new CWaveSampleDExtStd(item);
         }
 
         public static implicit operator DMOIB(CWaveSampleDExtStd item) {
-            return (item == null ? (DMOIB)null : new DMOIB(item));
+            return item == null ? null : new DMOIB(item);
         }
     }
 }

@@ -107,11 +107,11 @@ namespace DDS_ALL.FmWEIGHT
         }
 
         public static implicit operator CWeightCStd(DMOIB item) {
-            return (item == null ? (CWeightCStd)null : new CWeightCStd(item));
+            return item == null ? null : new CWeightCStd(item);
         }
 
         public static implicit operator DMOIB(CWeightCStd item) {
-            return (item == null ? (DMOIB)null : new DMOIB(item));
+            return item == null ? null : new DMOIB(item);
         }
     }
 }

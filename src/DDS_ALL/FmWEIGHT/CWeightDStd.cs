@@ -168,11 +168,11 @@ namespace DDS_ALL.FmWEIGHT
         }
 
         public static implicit operator CWeightDStd(DMOIB item) {
-            return (item == null ? (CWeightDStd)null : new CWeightDStd(item));
+            return item == null ? null : new CWeightDStd(item);
         }
 
         public static implicit operator DMOIB(CWeightDStd item) {
-            return (item == null ? (DMOIB)null : new DMOIB(item));
+            return item == null ? null : new DMOIB(item);
         }
     }
 }
