@@ -1,7 +1,7 @@
 /*
  * Nano: the WACP Analyzer's byte-by-byte WACP parser (shared/WACP-WIRE.md).
  * ResetState() and ReadByte(b) each return a pointer to one static StateInfo, laid out like
- * Nano.StateInfo in src/DOWTool/Windows/WACPAnalyzer/Native.cs; its state is the role of the next byte.
+ * Nano.StateInfo in src/WACPAnalyzer/Native.cs; its state is the role of the next byte.
  */
 #include <stdint.h>
 #include <string.h>
