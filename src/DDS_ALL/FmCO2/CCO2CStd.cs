@@ -43,7 +43,7 @@ namespace DDS_ALL.FmCO2
 		{
 		}
 
-		public CCO2CStd(CCO2CStd.Species Species) : base(new WACPClassId(ClassFamily.CO2, ClassGenus.Configuration, (IConvertible)Species), 100)
+		public CCO2CStd(CCO2CStd.Species Species) : base(new WACPClassId(ClassFamily.CO2, ClassGenus.Configuration, Species), 100)
 		{
 		}
 

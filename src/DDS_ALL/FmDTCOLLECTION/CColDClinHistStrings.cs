@@ -34,11 +34,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 			}
 		}
 
-		public CColDClinHistStrings() : this((CColDClinHistStrings.Species)8)
+		public CColDClinHistStrings() : this(CColDClinHistStrings.Species.SpCLINHIST_STRINGS)
 		{
 		}
 
-		public CColDClinHistStrings(CColDClinHistStrings.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
+		public CColDClinHistStrings(CColDClinHistStrings.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), 100)
 		{
 		}
 

@@ -34,11 +34,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 			}
 		}
 
-		public CColDFileDesc() : this((CColDFileDesc.Species)6)
+		public CColDFileDesc() : this(CColDFileDesc.Species.SpFILEDESCRIPTION)
 		{
 		}
 
-		public CColDFileDesc(CColDFileDesc.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
+		public CColDFileDesc(CColDFileDesc.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), 100)
 		{
 		}
 

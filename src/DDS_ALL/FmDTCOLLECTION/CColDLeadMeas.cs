@@ -34,11 +34,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 			}
 		}
 
-		public CColDLeadMeas() : this((CColDLeadMeas.Species)3)
+		public CColDLeadMeas() : this(CColDLeadMeas.Species.SpLEADMEASURE)
 		{
 		}
 
-		public CColDLeadMeas(CColDLeadMeas.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
+		public CColDLeadMeas(CColDLeadMeas.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), 100)
 		{
 		}
 

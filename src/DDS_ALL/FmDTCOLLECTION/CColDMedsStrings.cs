@@ -34,11 +34,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 			}
 		}
 
-		public CColDMedsStrings() : this((CColDMedsStrings.Species)7)
+		public CColDMedsStrings() : this(CColDMedsStrings.Species.SpMEDS_STRINGS)
 		{
 		}
 
-		public CColDMedsStrings(CColDMedsStrings.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
+		public CColDMedsStrings(CColDMedsStrings.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), 100)
 		{
 		}
 

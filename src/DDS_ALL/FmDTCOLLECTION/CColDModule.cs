@@ -51,7 +51,7 @@ namespace DDS_ALL.FmDTCOLLECTION
 		{
 		}
 
-		public CColDModule(CColDModule.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
+		public CColDModule(CColDModule.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), 100)
 		{
 		}
 

@@ -34,11 +34,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 			}
 		}
 
-		public CColDPatient() : this((CColDPatient.Species)2)
+		public CColDPatient() : this(CColDPatient.Species.SpPATIENT)
 		{
 		}
 
-		public CColDPatient(CColDPatient.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
+		public CColDPatient(CColDPatient.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), 100)
 		{
 		}
 

@@ -34,11 +34,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 			}
 		}
 
-		public CColDSpiro() : this((CColDSpiro.Species)5)
+		public CColDSpiro() : this(CColDSpiro.Species.SpSPIRO)
 		{
 		}
 
-		public CColDSpiro(CColDSpiro.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
+		public CColDSpiro(CColDSpiro.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), 100)
 		{
 		}
 

@@ -34,11 +34,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 			}
 		}
 
-		public CColDUser() : this((CColDUser.Species)1)
+		public CColDUser() : this(CColDUser.Species.SpUSER)
 		{
 		}
 
-		public CColDUser(CColDUser.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
+		public CColDUser(CColDUser.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), 100)
 		{
 		}
 

@@ -47,11 +47,11 @@ namespace DDS_ALL.FmDTCOLLECTION
 			}
 		}
 
-		public CColDWave() : this((CColDWave.Species)4)
+		public CColDWave() : this(CColDWave.Species.SpWAVE)
 		{
 		}
 
-		public CColDWave(CColDWave.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, (IConvertible)Species), 100)
+		public CColDWave(CColDWave.Species Species) : base(new WACPClassId(ClassFamily.DTCOLLECTION, ClassGenus.Data, Species), 100)
 		{
 		}
 

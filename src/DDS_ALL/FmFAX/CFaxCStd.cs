@@ -11,7 +11,7 @@ public class CFaxCStd : WelchAllyn.IO.WACP.MOIB
 
 	public static readonly WelchAllyn.IO.WACP.WACPClassId DefaultClassId = WelchAllyn.IO.WACP.MOIB.GetClassIds(typeof(CFaxCStd))[0].Class;
 
-	public CFaxCStd() : this((Species)0)
+	public CFaxCStd() : this(Species.SpSTANDARD)
 	{}
 	private CFaxCStd(WelchAllyn.IO.WACP.DMOIB wrap) : base(wrap)
 	{}

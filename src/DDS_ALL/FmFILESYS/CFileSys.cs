@@ -20,7 +20,7 @@ public class CFileSysDFil : WelchAllyn.IO.WACP.MOIB
 
 	public static readonly WelchAllyn.IO.WACP.WACPClassId DefaultClassId = WelchAllyn.IO.WACP.MOIB.GetClassIds(typeof(CFileSysDFil))[0].Class;
 
-	public CFileSysDFil() : this((Species)0)
+	public CFileSysDFil() : this(Species.SpFILE)
 	{}
 	private CFileSysDFil(WelchAllyn.IO.WACP.DMOIB wrap) : base(wrap)
 	{}
@@ -101,7 +101,7 @@ public class CFileSysDFileDesc : WelchAllyn.IO.WACP.MOIB
 
 	public static readonly WelchAllyn.IO.WACP.WACPClassId DefaultClassId = WelchAllyn.IO.WACP.MOIB.GetClassIds(typeof(CFileSysDFileDesc))[0].Class;
 
-	public CFileSysDFileDesc() : this((Species)1)
+	public CFileSysDFileDesc() : this(Species.SpFILEDESCRIPTION)
 	{}
 	private CFileSysDFileDesc(WelchAllyn.IO.WACP.DMOIB wrap) : base(wrap)
 	{}
@@ -179,7 +179,7 @@ public class CFileSysDExtStd : WelchAllyn.IO.WACP.MOIB
 
 	public static readonly WelchAllyn.IO.WACP.WACPClassId DefaultClassId = WelchAllyn.IO.WACP.MOIB.GetClassIds(typeof(CFileSysDExtStd))[0].Class;
 
-	public CFileSysDExtStd() : this((Species)0)
+	public CFileSysDExtStd() : this(Species.SpSTANDARD)
 	{}
 	private CFileSysDExtStd(WelchAllyn.IO.WACP.DMOIB wrap) : base(wrap)
 	{}
@@ -232,7 +232,7 @@ public class CFileSysPSelector : WelchAllyn.IO.WACP.MOIB
 
 	public static readonly WelchAllyn.IO.WACP.WACPClassId DefaultClassId = WelchAllyn.IO.WACP.MOIB.GetClassIds(typeof(CFileSysPSelector))[0].Class;
 
-	public CFileSysPSelector() : this((Species)1)
+	public CFileSysPSelector() : this(Species.SpSELECTOR)
 	{}
 	private CFileSysPSelector(WelchAllyn.IO.WACP.DMOIB wrap) : base(wrap)
 	{}

@@ -11,7 +11,7 @@ public class CFlashDChunk : WelchAllyn.IO.WACP.MOIB
 
 	public static readonly WelchAllyn.IO.WACP.WACPClassId DefaultClassId = WelchAllyn.IO.WACP.MOIB.GetClassIds(typeof(CFlashDChunk))[0].Class;
 
-	public CFlashDChunk() : this((Species)1)
+	public CFlashDChunk() : this(Species.SpFLASHCHK)
 	{}
 	private CFlashDChunk(WelchAllyn.IO.WACP.DMOIB wrap) : base(wrap)
 	{}
@@ -82,7 +82,7 @@ public class CFlashPMsgArg : WelchAllyn.IO.WACP.MOIB
 
 	public static readonly WelchAllyn.IO.WACP.WACPClassId DefaultClassId = WelchAllyn.IO.WACP.MOIB.GetClassIds(typeof(CFlashPMsgArg))[0].Class;
 
-	public CFlashPMsgArg() : this((Species)1)
+	public CFlashPMsgArg() : this(Species.SpMSG_ARGUMENTS)
 	{}
 	private CFlashPMsgArg(WelchAllyn.IO.WACP.DMOIB wrap) : base(wrap)
 	{}

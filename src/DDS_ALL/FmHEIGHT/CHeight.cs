@@ -46,7 +46,7 @@ public class CHeightDStd : WelchAllyn.IO.WACP.MOIB
 
 	public static readonly WelchAllyn.IO.WACP.WACPClassId DefaultClassId = WelchAllyn.IO.WACP.MOIB.GetClassIds(typeof(CHeightDStd))[0].Class;
 
-	public CHeightDStd() : this((Species)0)
+	public CHeightDStd() : this(Species.SpSTANDARD)
 	{}
 	private CHeightDStd(WelchAllyn.IO.WACP.DMOIB wrap) : base(wrap)
 	{}
@@ -146,7 +146,7 @@ public class CHeightCStd : WelchAllyn.IO.WACP.MOIB
 
 	public static readonly WelchAllyn.IO.WACP.WACPClassId DefaultClassId = WelchAllyn.IO.WACP.MOIB.GetClassIds(typeof(CHeightCStd))[0].Class;
 
-	public CHeightCStd() : this((Species)0)
+	public CHeightCStd() : this(Species.SpSTANDARD)
 	{}
 	private CHeightCStd(WelchAllyn.IO.WACP.DMOIB wrap) : base(wrap)
 	{}

@@ -28,11 +28,11 @@ namespace DDS_ALL.FmNIBP
         {
         }
         public CNIBPCStd(CNIBPCStd.Species Species)
-            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Configuration, (IConvertible)Species), (0x66))
+            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Configuration, Species), (0x66))
         {
         }
         public CNIBPCStd(IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Configuration, (IConvertible)Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Configuration, Species), Version))
         {
         }
 

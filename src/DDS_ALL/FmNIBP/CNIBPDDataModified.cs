@@ -48,11 +48,11 @@ namespace DDS_ALL.FmNIBP
         {
         }
         public CNIBPDDataModified(CNIBPDDataModified.Species Species)
-            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, (IConvertible)Species), (0xc9))
+            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, Species), (0xc9))
         {
         }
         public CNIBPDDataModified(IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, (IConvertible)Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, Species), Version))
         {
         }
 

@@ -40,11 +40,11 @@ namespace DDS_ALL.FmNIBP
         {
         }
         public CNIBPDStd(CNIBPDStd.Species Species)
-            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, (IConvertible)Species), (0x69))
+            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, Species), (0x69))
         {
         }
         public CNIBPDStd(IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, (IConvertible)Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Data, Species), Version))
         {
         }
 

@@ -20,11 +20,11 @@ namespace DDS_ALL.FmNIBP
         {
         }
         public CNIBPPChunkSelector(CNIBPPChunkSelector.Species Species)
-            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Parameter, (IConvertible)Species), (0xc8))
+            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Parameter, Species), (0xc8))
         {
         }
         public CNIBPPChunkSelector(IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Parameter, (IConvertible)Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Parameter, Species), Version))
         {
         }
 

@@ -20,11 +20,11 @@ namespace DDS_ALL.FmNIBP
         {
         }
         public CNIBPPSelector(CNIBPPSelector.Species Species)
-            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Parameter, (IConvertible)Species), (0xc8))
+            : base(new WACPClassId(ClassFamily.NIBP, ClassGenus.Parameter, Species), (0xc8))
         {
         }
         public CNIBPPSelector(IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Parameter, (IConvertible)Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NIBP, ClassGenus.Parameter, Species), Version))
         {
         }
 

@@ -32,11 +32,11 @@ namespace DDS_ALL.FmNUMERIC
         {
         }
         public CNumCStd(CNumCStd.Species Species)
-            : base(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Configuration, (IConvertible)Species), (0xcd))
+            : base(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Configuration, Species), (0xcd))
         {
         }
         public CNumCStd(IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Configuration, (IConvertible)Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Configuration, Species), Version))
         {
         }
 

@@ -24,11 +24,11 @@ namespace DDS_ALL.FmNUMERIC
         {
         }
         public CNumDFloat(CNumDFloat.Species Species)
-            : base(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Data, (IConvertible)Species), (0xca))
+            : base(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Data, Species), (0xca))
         {
         }
         public CNumDFloat(IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Data, (IConvertible)Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Data, Species), Version))
         {
         }
 

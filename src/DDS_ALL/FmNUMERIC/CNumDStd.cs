@@ -24,11 +24,11 @@ namespace DDS_ALL.FmNUMERIC
         {
         }
         public CNumDStd(CNumDStd.Species Species)
-            : base(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Data, (IConvertible)Species), (0xcc))
+            : base(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Data, Species), (0xcc))
         {
         }
         public CNumDStd(IConvertible Species, ushort Version)
-            : base(new DMOIB(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Data, (IConvertible)Species), Version))
+            : base(new DMOIB(new WACPClassId(ClassFamily.NUMERIC, ClassGenus.Data, Species), Version))
         {
         }
 

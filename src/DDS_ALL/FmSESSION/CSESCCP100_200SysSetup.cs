@@ -165,11 +165,11 @@ namespace DDS_ALL.FmSESSION
 
         /// <summary>Gets or sets MOIB class member key: DCPEnabled</summary>
         [MemberIndex(17)]
-        public bool DCPEnabled { get { return (byte)(IConvertible)base[17] != 0; } set { base[17] = value ? (byte)1 : (byte)0; } }
+        public bool DCPEnabled { get { return (byte)base[17] != 0; } set { base[17] = value ? (byte)1 : (byte)0; } }
 
         /// <summary>Gets or sets MOIB class member key: DCPPort</summary>
         [MemberIndex(18)]
-        public uint DCPPort { get { return (uint)(IConvertible)base[18]; } set { base[18] = value; } }
+        public uint DCPPort { get { return (uint)base[18]; } set { base[18] = value; } }
 
         #endregion //Properties
     }

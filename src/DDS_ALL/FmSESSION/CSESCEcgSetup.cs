@@ -110,15 +110,15 @@ namespace DDS_ALL.FmSESSION
 
         /// <summary>Gets or sets MOIB class member key: AutoReportNum<para>Number of autoreports to print</para></summary>
         [MemberIndex(6)]
-        public ushort AutoReportNum { get { return (ushort)(IConvertible)base[6]; } set { base[6] = value; } }
+        public ushort AutoReportNum { get { return (ushort)base[6]; } set { base[6] = value; } }
 
         /// <summary>Gets or sets MOIB class member key: AutoRpt1Printer<para>Printer Auto Report is to go to 0 Internal 1 External</para></summary>
         [MemberIndex(7)]
-        public ushort AutoRpt1Printer { get { return (ushort)(IConvertible)base[7]; } set { base[7] = value; } }
+        public ushort AutoRpt1Printer { get { return (ushort)base[7]; } set { base[7] = value; } }
 
         /// <summary>Gets or sets MOIB class member key: AutoRpt2Printer<para>Printer Auto Report is to go to 0 Internal 1 External</para></summary>
         [MemberIndex(8)]
-        public ushort AutoRpt2Printer { get { return (ushort)(IConvertible)base[8]; } set { base[8] = value; } }
+        public ushort AutoRpt2Printer { get { return (ushort)base[8]; } set { base[8] = value; } }
 
         /// <summary>Gets or sets MOIB class member key: CAutoReport5<para>C-AutoReport 5</para>
         /// <para>Variable has a default DMOIB class Id if it is not set to specific value. When the value is set and value is not null the DMOIB class id is set from the set value.</para></summary>

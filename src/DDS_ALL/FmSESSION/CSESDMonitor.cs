@@ -80,7 +80,7 @@ namespace DDS_ALL.FmSESSION
 
         /// <summary>Gets or sets MOIB class member key: Identifier</summary>
         [MemberIndex(0)]
-        public uint Identifier { get { return (uint)(IConvertible)base[0]; } set { base[0] = value; } }
+        public uint Identifier { get { return (uint)base[0]; } set { base[0] = value; } }
 
         /// <summary>Gets or sets MOIB class member key: Container<para>Container for DAC and EtCO2 data</para>
         /// <para>Variable has a default DMOIB class Id if it is not set to specific value. When the value is set and value is not null the DMOIB class id is set from the set value.</para></summary>

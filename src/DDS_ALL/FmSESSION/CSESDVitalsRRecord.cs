@@ -80,7 +80,7 @@ namespace DDS_ALL.FmSESSION
 
         /// <summary>Gets or sets MOIB class member key: TestDate</summary>
         [MemberIndex(0)]
-        public DateTime TestDate { get { return (DateTime)(IConvertible)base[0]; } set { base[0] = value; } }
+        public DateTime TestDate { get { return (DateTime)base[0]; } set { base[0] = value; } }
 
         /// <summary>Gets or sets MOIB class member key: TestGuid</summary>
         [MemberIndex(1)]
@@ -88,7 +88,7 @@ namespace DDS_ALL.FmSESSION
 
         /// <summary>Gets or sets MOIB class member key: OrderID</summary>
         [MemberIndex(2)]
-        public string OrderID { get { return (string)(IConvertible)base[2]; } set { base[2] = value; } }
+        public string OrderID { get { return (string)base[2]; } set { base[2] = value; } }
 
         /// <summary>Gets or sets MOIB class member key: Container<para>Container for C-VitalsRD objects</para>
         /// <para>Variable has a default DMOIB class Id if it is not set to specific value. When the value is set and value is not null the DMOIB class id is set from the set value.</para></summary>

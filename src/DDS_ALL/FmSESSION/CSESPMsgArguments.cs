@@ -80,11 +80,11 @@ namespace DDS_ALL.FmSESSION
 
         /// <summary>Gets or sets MOIB class member key: SpeciesSelector</summary>
         [MemberIndex(0)]
-        public uint SpeciesSelector { get { return (uint)(IConvertible)base[0]; } set { base[0] = value; } }
+        public uint SpeciesSelector { get { return (uint)base[0]; } set { base[0] = value; } }
 
         /// <summary>Gets or sets MOIB class member key: IOParameterA</summary>
         [MemberIndex(1)]
-        public uint IOParameterA { get { return (uint)(IConvertible)base[1]; } set { base[1] = value; } }
+        public uint IOParameterA { get { return (uint)base[1]; } set { base[1] = value; } }
 
         #endregion //Properties
     }

@@ -177,27 +177,27 @@ namespace DDS_ALL.FmSPCO
 
         /// <summary>Gets or sets MOIB class member key: STime<para>Time of the spot test</para></summary>
         [WAM.MemberIndex(0)]
-        public DateTime STime { get { return (DateTime)(IConvertible)base[0]; } set { base[0] = value; } }
+        public DateTime STime { get { return (DateTime)base[0]; } set { base[0] = value; } }
 
         /// <summary>Gets or sets MOIB class member key: Status<para>Status of the data</para></summary>
         [WAM.MemberIndex(1)]
-        public StatusEnum Status { get { return (StatusEnum)((ushort)(IConvertible)base[1]); } set { base[1] = (ushort)value; } }
+        public StatusEnum Status { get { return (StatusEnum)((ushort)base[1]); } set { base[1] = (ushort)value; } }
 
         /// <summary>Gets or sets MOIB class member key: ExtStatus<para>Extended status of the data</para></summary>
         [WAM.MemberIndex(2)]
-        public ExtStatusEnum ExtStatus { get { return (ExtStatusEnum)((ushort)(IConvertible)base[2]); } set { base[2] = (ushort)value; } }
+        public ExtStatusEnum ExtStatus { get { return (ExtStatusEnum)((ushort)base[2]); } set { base[2] = (ushort)value; } }
 
         /// <summary>Gets or sets MOIB class member key: Source<para>Data source</para></summary>
         [WAM.MemberIndex(3)]
-        public SourceEnum Source { get { return (SourceEnum)((ushort)(IConvertible)base[3]); } set { base[3] = (ushort)value; } }
+        public SourceEnum Source { get { return (SourceEnum)((ushort)base[3]); } set { base[3] = (ushort)value; } }
 
         /// <summary>Gets or sets MOIB class member key: Mode<para>Mode of value</para></summary>
         [WAM.MemberIndex(4)]
-        public ModeEnum Mode { get { return (ModeEnum)((byte)(IConvertible)base[4]); } set { base[4] = (byte)value; } }
+        public ModeEnum Mode { get { return (ModeEnum)((byte)base[4]); } set { base[4] = (byte)value; } }
 
         /// <summary>Gets or sets MOIB class member key: Method<para>Method of acquisition</para></summary>
         [WAM.MemberIndex(5)]
-        public MethodEnum Method { get { return (MethodEnum)((byte)(IConvertible)base[5]); } set { base[5] = (byte)value; } }
+        public MethodEnum Method { get { return (MethodEnum)((byte)base[5]); } set { base[5] = (byte)value; } }
 
         /// <summary>Gets or sets MOIB class member key: SpCO<para>Spot-Check CO value</para>
         /// <para>Variable has a default DMOIB class Id if it is not set to specific value. When the value is set and value is not null the DMOIB class id is set from the set value.</para></summary>
