@@ -39,7 +39,7 @@ namespace DDS_ALL.FmCO2
 			}
 		}
 
-		public CCO2CStd() : this((CCO2CStd.Species)0)
+		public CCO2CStd() : this(CCO2CStd.Species.SpSTANDARD)
 		{
 		}
 

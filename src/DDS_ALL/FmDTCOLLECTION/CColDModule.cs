@@ -47,7 +47,7 @@ namespace DDS_ALL.FmDTCOLLECTION
 			}
 		}
 
-		public CColDModule() : this((CColDModule.Species)0)
+		public CColDModule() : this(CColDModule.Species.SpMODULE)
 		{
 		}
 

@@ -115,7 +115,7 @@ namespace DDS_ALL.FmNIBP
         [MemberIndex(5)]
         public dfltPatientModeEnum dfltPatientMode
         {
-            get { return (dfltPatientModeEnum)(int)(SByte)this[5]; }
+            get { return (dfltPatientModeEnum)(SByte)this[5]; }
             set { this[5] = (SByte)value; }
         }
 
