@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using WelchAllyn.IO.WACP;
 
 namespace WACPAnalyzer
 {
@@ -14,7 +15,7 @@ namespace WACPAnalyzer
         public int Offset;
         public Nano.StateInfo Info;
         public int MemberNum;
-        public WelchAllyn.IO.WACP.DMOIB Obj;
+        public DMOIB Obj;
         public bool ObjectIsBroken;
         public int crc; //for quick reference, despite existence in Info
 
@@ -85,15 +86,15 @@ namespace WACPAnalyzer
 
                     break;
                 case Nano.ReadMachineState.MSGCLASS_FAM2:
-                    summary += " (" + (WelchAllyn.IO.WACP.ClassFamily)(val & 0xFFFF) + ")";
+                    summary += " (" + (ClassFamily)(val & 0xFFFF) + ")";
                     break;
                 case Nano.ReadMachineState.MSGCLASS_GENUS:
-                    summary += " (" + (WelchAllyn.IO.WACP.ClassGenus)Byte + ")";
+                    summary += " (" + (ClassGenus)Byte + ")";
                     break;
                 case Nano.ReadMachineState.MSGCLASS_SPECIES:
-                    if (((WelchAllyn.IO.WACP.WACPClassId)Info.messageClass).Family == WelchAllyn.IO.WACP.ClassFamily.Basic_Messaging)
-                        summary += (((WelchAllyn.IO.WACP.WACPClassId)Info.messageClass).Species == WelchAllyn.IO.WACP.ClassSpecies.Basic_Messaging_Ack ? " ACK" : " NAK");
-                    summary += " (" + GetMessageName((WelchAllyn.IO.WACP.WACPClassId)Info.messageClass) + ")";
+                    if (((WACPClassId)Info.messageClass).Family == ClassFamily.Basic_Messaging)
+                        summary += (((WACPClassId)Info.messageClass).Species == ClassSpecies.Basic_Messaging_Ack ? " ACK" : " NAK");
+                    summary += " (" + GetMessageName((WACPClassId)Info.messageClass) + ")";
                     break;
                 case Nano.ReadMachineState.MSGSZ_B4:
                     summary += string.Format(
@@ -127,10 +128,10 @@ namespace WACPAnalyzer
                         val);
                     break;
                 case Nano.ReadMachineState.MOIB_CLASSID_FAM2:
-                    summary += " (" + (WelchAllyn.IO.WACP.ClassFamily)(val & 0xFFFF) + ")";
+                    summary += " (" + (ClassFamily)(val & 0xFFFF) + ")";
                     break;
                 case Nano.ReadMachineState.MOIB_CLASSID_GENUS:
-                    summary += " (" + (WelchAllyn.IO.WACP.ClassGenus)Byte + ")";
+                    summary += " (" + (ClassGenus)Byte + ")";
                     break;
                 case Nano.ReadMachineState.MOIB_CLASSID_SPECIES:
                     if (Obj != null)
@@ -145,10 +146,10 @@ namespace WACPAnalyzer
                                 ") - double-click to view";
                     }
                     else
-                        summary += " (" + (WelchAllyn.IO.WACP.WACPClassId)val + ", unknown object)";
+                        summary += " (" + (WACPClassId)val + ", unknown object)";
                     break;
                 case Nano.ReadMachineState.MOIB_SZ_B4:
-                    if (((WelchAllyn.IO.WACP.WACPClassId)Info.messageClass).Genus == WelchAllyn.IO.WACP.ClassGenus.Transport_Trap_Event)
+                    if (((WACPClassId)Info.messageClass).Genus == ClassGenus.Transport_Trap_Event)
                         summary += string.Format(
                         " MOIB Payload Size = 0x{0:X} ({0})",
                         val);
@@ -258,20 +259,20 @@ namespace WACPAnalyzer
             return new String(' ', Info.depth) + summary;
         }
 
-        static Dictionary<string, WelchAllyn.IO.WACP.WACPClassId> allMessages;
-        public static string GetMessageName(WelchAllyn.IO.WACP.WACPClassId message)
+        static Dictionary<string, WACPClassId> allMessages;
+        public static string GetMessageName(WACPClassId message)
         {
             if (allMessages == null)
-                allMessages = WelchAllyn.IO.WACP.Support.GetAllMessages();
+                allMessages = Support.GetAllMessages();
 
-            foreach (KeyValuePair<string, WelchAllyn.IO.WACP.WACPClassId> kvp in allMessages)
+            foreach (KeyValuePair<string, WACPClassId> kvp in allMessages)
                 if (kvp.Value == message)
                     return kvp.Key;
 
             return message.ToString();
         }
 
-        public static string GetMemberBySerialOrder(WelchAllyn.IO.WACP.DMOIB obj, int index)
+        public static string GetMemberBySerialOrder(DMOIB obj, int index)
         {
             if (obj == null || index < 0 || index >= obj.MemberNames.Count)
                 return "";
@@ -282,7 +283,7 @@ namespace WACPAnalyzer
 
             int count = obj.MemberNames.Count;
             Array typeCache =
-                typeof(WelchAllyn.IO.WACP.MOIB).GetField("typeCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(obj) as Array;
+                typeof(MOIB).GetField("typeCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(obj) as Array;
 
             //first, let's walk all the normal member variables, which by definition
             // will occur in the list first. The 'index' variable will decrement as we
