@@ -17,6 +17,7 @@ namespace WelchAllyn.IO.WACP
         ushort version;
         Type classType;
         IList<string> memberNames;
+        MOIB owner; // the MOIB that holds the members: itself, or the one a typed wrapper was made around
         object[] values;
         byte[] typeCache; // one type byte a member index (shared/WACP-WIRE.md)
 
@@ -27,6 +28,7 @@ namespace WelchAllyn.IO.WACP
             classType = this is DMOIB ? FindClass(classId) : GetType();
             var kinds = MemberTypes(classType);
             memberNames = MemberNamesOf(classType);
+            owner = this;
             values = new object[kinds.Length];
             typeCache = (byte[])kinds.Clone();
         }
@@ -37,6 +39,7 @@ namespace WelchAllyn.IO.WACP
             version = other.version;
             classType = other.classType;
             memberNames = other.memberNames;
+            owner = other.owner;
             values = other.values;
             typeCache = other.typeCache;
         }
@@ -46,19 +49,19 @@ namespace WelchAllyn.IO.WACP
 
         public object this[int index]
         {
-            get { return index < values.Length ? values[index] : null; }
+            get { return index < owner.values.Length ? owner.values[index] : null; }
             set
             {
                 if (value is MOIB && !(value is DMOIB))
                     value = new DMOIB((MOIB)value);
-                if (index >= values.Length)
+                if (index >= owner.values.Length)
                 {
-                    Array.Resize(ref values, index + 1);
-                    Array.Resize(ref typeCache, index + 1);
+                    Array.Resize(ref owner.values, index + 1);
+                    Array.Resize(ref owner.typeCache, index + 1);
                 }
-                values[index] = value;
+                owner.values[index] = value;
                 if (value != null)
-                    typeCache[index] = TypeByte(value);
+                    owner.typeCache[index] = TypeByte(value);
             }
         }
 

@@ -37,10 +37,10 @@ namespace WelchAllyn.IO.WACP
                 catch (Exception) { typed = null; }
             }
             var properties = Members(obj.classType);
-            for (int i = 0; i < obj.values.Length; i++)
+            for (int i = 0; i < obj.owner.values.Length; i++)
             {
                 string name = i < obj.memberNames.Count && obj.memberNames[i] != "" ? obj.memberNames[i] : "[" + i + "]";
-                object value = obj.values[i];
+                object value = obj.owner.values[i];
                 PropertyInfo property;
                 if (value != null && typed != null && properties.TryGetValue(i, out property))
                 {

@@ -27,6 +27,8 @@ public class DataDictionaryTests
         Assert.Equal((ushort)1, d[1]);
         Assert.Equal((byte)10, d[8]);
         Assert.Null(d[3]);
+        d[30] = (byte)5;
+        Assert.Equal((byte)5, bp[30]);
         CNIBPDStd back = d;
         back.Diastolic = 80;
         Assert.Equal(80, bp.Diastolic);
